@@ -1,0 +1,55 @@
+using PMS.NetCore.Utils.Logo;
+using SqlSugar;
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class customerclassManager : DbContext<customerclass> { 
+/// <summary>
+        /// 测试
+        /// </summary>
+        public void Study()
+        {
+            {
+                customerclassDb.GetById(1);
+                customerclassDb.GetList();
+                customerclassDb.GetList(it => 1 == 1);
+                PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
+                // The first page holds two rows; the count is printed only after the call has
+                // written it into the page object.
+                customerclassDb.GetPageList(it => 1==1, page);
+                Console.Write(page.PageCount);
+                // With a random sort key, repeated runs may list different rows on the same page.
+                customerclassDb.GetPageList(it => 1==1, page, it => SqlFunc.GetRandom(), OrderByType.Asc);
+                Console.Write(page.PageCount);
+                List<IConditionalModel> conModels = new List<IConditionalModel>();
+                // The filter column is the first property reflection returns, and reflection gives
+                // no fixed order; the value "1" is a string.
+                conModels.Add(new ConditionalModel() { FieldName = typeof(customerclass).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+                customerclassDb.GetPageList(conModels,page,it=> SqlFunc.GetRandom(),OrderByType.Asc);
+                customerclassDb.AsQueryable().Where(x => 1==1).ToList();
+                // UseTran wraps an empty body, and its success flag is dropped.
+                _ = Db.Ado.UseTran(() =>
+                {
+                }).IsSuccess;
+                customerclass dbnull = new customerclass();
+                customerclass[] dblist = new customerclass[] { dbnull };
+                // One default instance is reused by every insert form here.
+                customerclassDb.Insert(dbnull);
+                customerclassDb.InsertRange(dblist);
+                customerclassDb.InsertReturnIdentity(dbnull);
+                customerclassDb.AsInsertable(dbnull).ExecuteCommand();
+                customerclass dbnull2 = new customerclass();
+                customerclass[] dblist2 = new customerclass[] { dbnull2 };
+                customerclassDb.Update(dbnull2);
+                customerclassDb.UpdateRange(dblist2);
+                customerclassDb.AsUpdateable(dbnull2).ExecuteCommand();
+                customerclass deletenull = new customerclass();
+                customerclassDb.Delete(deletenull);
+                customerclassDb.DeleteById(1);
+                customerclassDb.DeleteById(new int[] { 1, 2});
+                customerclassDb.Delete(it=>1==0);
+                // 1==0 filters out every row, so this delete changes nothing.
+                customerclassDb.AsDeleteable().Where(it => 1==0).ExecuteCommand();                    
+            }
+        }
+    } }

@@ -1,0 +1,68 @@
+using Sugar.Enties;
+using System;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Collections.Generic;
+using SqlSugar;
+
+/// <summary>
+/// Repository for the backup table fdc_pm_revfare_bak; the calls mirror the main table's manager.
+/// </summary>
+public class fdc_pm_revfare_bakManager : DbContext<fdc_pm_revfare_bak>
+{
+	/// <summary>
+	/// 研究款提供的增删改查功能方法
+	/// </summary>
+	public void Study()
+	{
+		//根据主键查找
+		var oneobj = fdc_pm_revfare_bakDb.GetById(1);
+		//查询数据库实体集合
+		var list = fdc_pm_revfare_bakDb.GetList();
+		//按条件查询
+		var list2 = fdc_pm_revfare_bakDb.GetList(it => true);
+		//分页查询
+		PageModel pageInfo = new PageModel() { PageIndex = 1, PageSize = 2 };
+		var page = fdc_pm_revfare_bakDb.GetPageList(it => true, pageInfo);
+		// GetPageList stores the total row count in pageInfo, so PageCount is meaningful only
+		// after it runs; 3 rows at PageSize 2 make 2 pages.
+		Console.Write(pageInfo.PageCount);
+		// Overwrites the totals held in the shared pageInfo. Because the order is random, repeated
+		// calls can return different rows.
+		var page2 = fdc_pm_revfare_bakDb.GetPageList(it => true, pageInfo, it => SqlFunc.GetRandom(), OrderByType.Asc);//自定义排序与分页
+		Console.Write(pageInfo.PageCount);
+		//查询条件
+		List<IConditionalModel> conModels = new List<IConditionalModel>();
+		// The condition targets the first reflected property and compares it to the string "1".
+		conModels.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_revfare_bak).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+		var page3 = fdc_pm_revfare_bakDb.GetPageList(conModels, pageInfo, it => SqlFunc.GetRandom(), OrderByType.Asc);//自定义排序与分页
+		//链式查询
+		fdc_pm_revfare_bakDb.AsQueryable().Where(x => true).ToList();
+		//事务使用
+		Db.Ado.UseTran(() =>
+		{
+			//逻辑代码
+		});
+		//新增
+		var newobj = new fdc_pm_revfare_bak() {  };
+		var newobj2 = new fdc_pm_revfare_bak[] { newobj };
+		fdc_pm_revfare_bakDb.Insert(newobj);
+		fdc_pm_revfare_bakDb.InsertRange(newobj2);
+		fdc_pm_revfare_bakDb.InsertReturnIdentity(newobj);
+		fdc_pm_revfare_bakDb.AsInsertable(newobj).ExecuteCommand();  //链接式插入
+																 //更新
+		var upobj = new fdc_pm_revfare_bak() {  };
+		var upojb2 = new fdc_pm_revfare_bak[] { upobj };
+		fdc_pm_revfare_bakDb.Update(upobj);
+		fdc_pm_revfare_bakDb.UpdateRange(upojb2);
+		fdc_pm_revfare_bakDb.AsUpdateable(upobj).ExecuteCommand();  //链接式更新
+																//删除
+		var delobj = new fdc_pm_revfare_bak() {  };
+		fdc_pm_revfare_bakDb.Delete(delobj);
+		fdc_pm_revfare_bakDb.DeleteById(1);
+		fdc_pm_revfare_bakDb.DeleteById(new Int32[] { 1, 2 });
+		// This predicate is never true, so the conditional delete removes no rows.
+		fdc_pm_revfare_bakDb.Delete(it => false);  //按条件删除
+		fdc_pm_revfare_bakDb.AsDeleteable().Where(it => false).ExecuteCommand();  //链接式删除
+	}
+}
