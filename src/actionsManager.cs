@@ -1,4 +1,3 @@
-using PMS.NetCore.Utils.Logo;
 using SqlSugar;
 using System;
 using System.Collections.Generic;

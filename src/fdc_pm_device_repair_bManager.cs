@@ -1,9 +1,5 @@
 using Sugar.Enties;
-using Sugar.Enums;
-using Sugar.Reposiotry;
-using BLL.Repository;
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using SqlSugar;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Utils;
-using Utils.Core;
 
 /// <summary>
 /// Manager bound to the fdc_pm_voucher_b table through DbContext, which supplies Db and

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Utils;
-using Utils.Core;
 
 /// <summary>
 /// Manager for fdc_pm_vowner, inheriting Db and fdc_pm_vownerDb from DbContext.

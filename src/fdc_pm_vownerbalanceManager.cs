@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Utils;
-using Utils.Core;
 
 /// <summary>
 /// Manager bound to fdc_pm_vownerbalance. Its base DbContext exposes Db and fdc_pm_vownerbalanceDb.

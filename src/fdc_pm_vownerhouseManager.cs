@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Utils;
-using Utils.Core;
 
 /// <summary>
 /// Data access for fdc_pm_vownerhouse. Db and fdc_pm_vownerhouseDb come from the DbContext base.

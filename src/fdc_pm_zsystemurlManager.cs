@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Utils;
-using Utils.Core;
 
 /// <summary>
 /// Manager for fdc_pm_zsystemurl. Db and fdc_pm_zsystemurlDb are inherited from DbContext.

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Utils;
-using Utils.Core;
 
 /// <summary>
 /// Manager for fdc_sa_content. The DbContext base supplies Db and fdc_sa_contentDb.
