@@ -1,0 +1,13 @@
+using SqlSugar;
+
+namespace Sugar.Enties
+{
+    /// <summary>
+    /// actions
+    /// </summary>
+    public class actions
+    {
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using SqlSugar;
+
+namespace Sugar.Enties
+{
+    /// <summary>
+    /// areaInfo
+    /// </summary>
+    public class areaInfo
+    {
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using SqlSugar;
+
+namespace Sugar.Enties
+{
+    /// <summary>
+    /// dtproperties
+    /// </summary>
+    public class dtproperties
+    {
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using SqlSugar;
+
+namespace Sugar.Enties
+{
+    /// <summary>
+    /// fdc_pm_paymode_b
+    /// </summary>
+    public class fdc_pm_paymode_b
+    {
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using SqlSugar;
+
+namespace Sugar.Enties
+{
+    /// <summary>
+    /// itemDictionarytype
+    /// </summary>
+    public class itemDictionarytype
+    {
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int id { get; set; }
+    }
+}
