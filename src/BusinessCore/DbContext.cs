@@ -510,7 +510,7 @@ namespace BusinessCore
         {
             // This also dispatches at run time through dynamic. It deletes by the
             // attribute-declared primary key and returns whether the delete reported success.
-            return CurrentDb.Delete(id);
+            return CurrentDb.DeleteById(id);
         }
 
         /// <summary>
