@@ -48,7 +48,7 @@ namespace SqlSugar
             {
                 transaction.Dispose();
                 transaction = null;
-                if (opened && client.Config.IsAutoCloseConnection)
+                if (opened)
                 {
                     connection.Dispose();
                     connection = null;
@@ -92,6 +92,10 @@ namespace SqlSugar
                 .Select(p => new SugarParameter("@" + p.Name, p.GetValue(parameters))).ToArray();
         }
 
+        /// <summary>
+        /// Logs and runs one statement: inside UseTran on its connection and transaction, else on
+        /// a connection opened for it and closed after it.
+        /// </summary>
         internal TResult Run<TResult>(string sql, SugarParameter[] parameters, Func<SqliteCommand, TResult> execute)
         {
             client.Aop.OnLogExecuting?.Invoke(sql, parameters);
@@ -111,11 +115,7 @@ namespace SqlSugar
             }
             finally
             {
-                if (connection == null)
-                {
-                    if (client.Config.IsAutoCloseConnection) conn.Dispose();
-                    else connection = conn;
-                }
+                if (connection == null) conn.Dispose();
             }
         }
 
