@@ -29,8 +29,7 @@ namespace SqlSugar
         public DbResult UseTran(Action action, Action<Exception> errorCallBack = null)
         {
             var result = new DbResult();
-            var opened = connection == null;
-            if (opened) connection = Open();
+            connection = Open();
             transaction = connection.BeginTransaction();
             try
             {
@@ -48,11 +47,8 @@ namespace SqlSugar
             {
                 transaction.Dispose();
                 transaction = null;
-                if (opened)
-                {
-                    connection.Dispose();
-                    connection = null;
-                }
+                connection.Dispose();
+                connection = null;
             }
             return result;
         }
