@@ -73,10 +73,14 @@ namespace SqlSugar
             return Run(ToSqlite(sql), parameters, command => command.ExecuteNonQuery());
         }
 
-        /// <summary>Maps the SQL Server forms that the project's SQL uses and SQLite lacks.</summary>
+        /// <summary>
+        /// Maps the SQL Server forms that the project's SQL uses and SQLite lacks. SQL Server's
+        /// isnull gives the fallback the type of its first argument, a text column in the one
+        /// isnull that the project has, so the fallback is cast to text.
+        /// </summary>
         private static string ToSqlite(string sql)
         {
-            sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bisnull\s*\(([^,()]+),([^()]+)\)", "ifnull($1, CAST($2 AS TEXT))", RegexOptions.IgnoreCase);
             return Regex.Replace(sql, @"\bdbo\.", string.Empty, RegexOptions.IgnoreCase);
         }
 

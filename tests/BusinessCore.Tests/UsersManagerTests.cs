@@ -53,6 +53,9 @@ namespace BusinessCore.Tests
             Database.Fresh();
             var users = new usersManager();
             Assert.Equal("1001", users.GetMaxStaffCode());
+            // A user without a staff code counts as 1001, which ranks above a lower code.
+            users.Insert(new List<users> { new users(), new users { StaffCode = "1000" } });
+            Assert.Equal("1001", users.GetMaxStaffCode());
             users.Insert(new List<users> { new users { StaffCode = "1002" }, new users { StaffCode = "1010" }, new users { StaffCode = "1005" } });
             Assert.Equal("1010", users.GetMaxStaffCode());
         }
