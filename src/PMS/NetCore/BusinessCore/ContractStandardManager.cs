@@ -31,20 +31,20 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class ContractSt
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                ContractStandard dbnull = new ContractStandard();
-                ContractStandard[] dblist = new ContractStandard[] { dbnull };
+                ContractStandard insertData = new ContractStandard();
+                ContractStandard[] insertList = new ContractStandard[] { insertData };
                 // One default instance is passed to every insert form below.
-                ContractStandardDb.Insert(dbnull);
-                ContractStandardDb.InsertRange(dblist);
-                ContractStandardDb.InsertReturnIdentity(dbnull);
-                ContractStandardDb.AsInsertable(dbnull).ExecuteCommand();
-                ContractStandard dbnull2 = new ContractStandard();
-                ContractStandard[] dblist2 = new ContractStandard[] { dbnull2 };
-                ContractStandardDb.Update(dbnull2);
-                ContractStandardDb.UpdateRange(dblist2);
-                ContractStandardDb.AsUpdateable(dbnull2).ExecuteCommand();
-                ContractStandard deletenull = new ContractStandard();
-                ContractStandardDb.Delete(deletenull);
+                ContractStandardDb.Insert(insertData);
+                ContractStandardDb.InsertRange(insertList);
+                ContractStandardDb.InsertReturnIdentity(insertData);
+                ContractStandardDb.AsInsertable(insertData).ExecuteCommand();
+                ContractStandard updateData = new ContractStandard();
+                ContractStandard[] updateList = new ContractStandard[] { updateData };
+                ContractStandardDb.Update(updateData);
+                ContractStandardDb.UpdateRange(updateList);
+                ContractStandardDb.AsUpdateable(updateData).ExecuteCommand();
+                ContractStandard deleteData = new ContractStandard();
+                ContractStandardDb.Delete(deleteData);
                 ContractStandardDb.DeleteById(1);
                 ContractStandardDb.DeleteById(new int[] { 1, 2});
                 ContractStandardDb.Delete(it=>1==0);

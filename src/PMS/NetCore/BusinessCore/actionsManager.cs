@@ -30,19 +30,19 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class actionsMan
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                actions dbnull = new actions();
-                actions[] dblist = new actions[] { dbnull };
-                actionsDb.Insert(dbnull);
-                actionsDb.InsertRange(dblist);
-                actionsDb.InsertReturnIdentity(dbnull);
-                actionsDb.AsInsertable(dbnull).ExecuteCommand();
-                actions dbnull2 = new actions();
-                actions[] dblist2 = new actions[] { dbnull2 };
-                actionsDb.Update(dbnull2);
-                actionsDb.UpdateRange(dblist2);
-                actionsDb.AsUpdateable(dbnull2).ExecuteCommand();
-                actions deletenull = new actions();
-                actionsDb.Delete(deletenull);
+                actions insertData = new actions();
+                actions[] insertList = new actions[] { insertData };
+                actionsDb.Insert(insertData);
+                actionsDb.InsertRange(insertList);
+                actionsDb.InsertReturnIdentity(insertData);
+                actionsDb.AsInsertable(insertData).ExecuteCommand();
+                actions updateData = new actions();
+                actions[] updateList = new actions[] { updateData };
+                actionsDb.Update(updateData);
+                actionsDb.UpdateRange(updateList);
+                actionsDb.AsUpdateable(updateData).ExecuteCommand();
+                actions deleteData = new actions();
+                actionsDb.Delete(deleteData);
                 actionsDb.DeleteById(1);
                 actionsDb.DeleteById(new int[] { 1, 2});
                 // The condition 1==0 matches no rows, so nothing is deleted.

@@ -30,19 +30,19 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class areaInfoMa
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                areaInfo dbnull = new areaInfo();
-                areaInfo[] dblist = new areaInfo[] { dbnull };
-                areaInfoDb.Insert(dbnull);
-                areaInfoDb.InsertRange(dblist);
-                areaInfoDb.InsertReturnIdentity(dbnull);
-                areaInfoDb.AsInsertable(dbnull).ExecuteCommand();
-                areaInfo dbnull2 = new areaInfo();
-                areaInfo[] dblist2 = new areaInfo[] { dbnull2 };
-                areaInfoDb.Update(dbnull2);
-                areaInfoDb.UpdateRange(dblist2);
-                areaInfoDb.AsUpdateable(dbnull2).ExecuteCommand();
-                areaInfo deletenull = new areaInfo();
-                areaInfoDb.Delete(deletenull);
+                areaInfo insertData = new areaInfo();
+                areaInfo[] insertList = new areaInfo[] { insertData };
+                areaInfoDb.Insert(insertData);
+                areaInfoDb.InsertRange(insertList);
+                areaInfoDb.InsertReturnIdentity(insertData);
+                areaInfoDb.AsInsertable(insertData).ExecuteCommand();
+                areaInfo updateData = new areaInfo();
+                areaInfo[] updateList = new areaInfo[] { updateData };
+                areaInfoDb.Update(updateData);
+                areaInfoDb.UpdateRange(updateList);
+                areaInfoDb.AsUpdateable(updateData).ExecuteCommand();
+                areaInfo deleteData = new areaInfo();
+                areaInfoDb.Delete(deleteData);
                 areaInfoDb.DeleteById(1);
                 areaInfoDb.DeleteById(new int[] { 1, 2});
                 // 1==0 is always false, so this delete affects no rows.

@@ -30,19 +30,19 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class codeManage
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                code dbnull = new code();
-                code[] dblist = new code[] { dbnull };
-                codeDb.Insert(dbnull);
-                codeDb.InsertRange(dblist);
-                codeDb.InsertReturnIdentity(dbnull);
-                codeDb.AsInsertable(dbnull).ExecuteCommand();
-                code dbnull2 = new code();
-                code[] dblist2 = new code[] { dbnull2 };
-                codeDb.Update(dbnull2);
-                codeDb.UpdateRange(dblist2);
-                codeDb.AsUpdateable(dbnull2).ExecuteCommand();
-                code deletenull = new code();
-                codeDb.Delete(deletenull);
+                code insertData = new code();
+                code[] insertList = new code[] { insertData };
+                codeDb.Insert(insertData);
+                codeDb.InsertRange(insertList);
+                codeDb.InsertReturnIdentity(insertData);
+                codeDb.AsInsertable(insertData).ExecuteCommand();
+                code updateData = new code();
+                code[] updateList = new code[] { updateData };
+                codeDb.Update(updateData);
+                codeDb.UpdateRange(updateList);
+                codeDb.AsUpdateable(updateData).ExecuteCommand();
+                code deleteData = new code();
+                codeDb.Delete(deleteData);
                 codeDb.DeleteById(1);
                 codeDb.DeleteById(new int[] { 1, 2});
                 codeDb.Delete(it=>1==0);

@@ -31,20 +31,20 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class computatio
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                computationunit dbnull = new computationunit();
-                computationunit[] dblist = new computationunit[] { dbnull };
+                computationunit insertData = new computationunit();
+                computationunit[] insertList = new computationunit[] { insertData };
                 // The same instance is inserted by four different calls below.
-                computationunitDb.Insert(dbnull);
-                computationunitDb.InsertRange(dblist);
-                computationunitDb.InsertReturnIdentity(dbnull);
-                computationunitDb.AsInsertable(dbnull).ExecuteCommand();
-                computationunit dbnull2 = new computationunit();
-                computationunit[] dblist2 = new computationunit[] { dbnull2 };
-                computationunitDb.Update(dbnull2);
-                computationunitDb.UpdateRange(dblist2);
-                computationunitDb.AsUpdateable(dbnull2).ExecuteCommand();
-                computationunit deletenull = new computationunit();
-                computationunitDb.Delete(deletenull);
+                computationunitDb.Insert(insertData);
+                computationunitDb.InsertRange(insertList);
+                computationunitDb.InsertReturnIdentity(insertData);
+                computationunitDb.AsInsertable(insertData).ExecuteCommand();
+                computationunit updateData = new computationunit();
+                computationunit[] updateList = new computationunit[] { updateData };
+                computationunitDb.Update(updateData);
+                computationunitDb.UpdateRange(updateList);
+                computationunitDb.AsUpdateable(updateData).ExecuteCommand();
+                computationunit deleteData = new computationunit();
+                computationunitDb.Delete(deleteData);
                 computationunitDb.DeleteById(1);
                 computationunitDb.DeleteById(new int[] { 1, 2});
                 computationunitDb.Delete(it=>1==0);

@@ -30,19 +30,19 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class corpsManag
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                corps dbnull = new corps();
-                corps[] dblist = new corps[] { dbnull };
-                corpsDb.Insert(dbnull);
-                corpsDb.InsertRange(dblist);
-                corpsDb.InsertReturnIdentity(dbnull);
-                corpsDb.AsInsertable(dbnull).ExecuteCommand();
-                corps dbnull2 = new corps();
-                corps[] dblist2 = new corps[] { dbnull2 };
-                corpsDb.Update(dbnull2);
-                corpsDb.UpdateRange(dblist2);
-                corpsDb.AsUpdateable(dbnull2).ExecuteCommand();
-                corps deletenull = new corps();
-                corpsDb.Delete(deletenull);
+                corps insertData = new corps();
+                corps[] insertList = new corps[] { insertData };
+                corpsDb.Insert(insertData);
+                corpsDb.InsertRange(insertList);
+                corpsDb.InsertReturnIdentity(insertData);
+                corpsDb.AsInsertable(insertData).ExecuteCommand();
+                corps updateData = new corps();
+                corps[] updateList = new corps[] { updateData };
+                corpsDb.Update(updateData);
+                corpsDb.UpdateRange(updateList);
+                corpsDb.AsUpdateable(updateData).ExecuteCommand();
+                corps deleteData = new corps();
+                corpsDb.Delete(deleteData);
                 corpsDb.DeleteById(1);
                 corpsDb.DeleteById(new int[] { 1, 2});
                 corpsDb.Delete(it=>1==0);

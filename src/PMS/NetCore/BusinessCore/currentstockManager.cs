@@ -30,20 +30,20 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class currentsto
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                currentstock dbnull = new currentstock();
-                currentstock[] dblist = new currentstock[] { dbnull };
+                currentstock insertData = new currentstock();
+                currentstock[] insertList = new currentstock[] { insertData };
                 // The same default object goes to each insert call that follows.
-                currentstockDb.Insert(dbnull);
-                currentstockDb.InsertRange(dblist);
-                currentstockDb.InsertReturnIdentity(dbnull);
-                currentstockDb.AsInsertable(dbnull).ExecuteCommand();
-                currentstock dbnull2 = new currentstock();
-                currentstock[] dblist2 = new currentstock[] { dbnull2 };
-                currentstockDb.Update(dbnull2);
-                currentstockDb.UpdateRange(dblist2);
-                currentstockDb.AsUpdateable(dbnull2).ExecuteCommand();
-                currentstock deletenull = new currentstock();
-                currentstockDb.Delete(deletenull);
+                currentstockDb.Insert(insertData);
+                currentstockDb.InsertRange(insertList);
+                currentstockDb.InsertReturnIdentity(insertData);
+                currentstockDb.AsInsertable(insertData).ExecuteCommand();
+                currentstock updateData = new currentstock();
+                currentstock[] updateList = new currentstock[] { updateData };
+                currentstockDb.Update(updateData);
+                currentstockDb.UpdateRange(updateList);
+                currentstockDb.AsUpdateable(updateData).ExecuteCommand();
+                currentstock deleteData = new currentstock();
+                currentstockDb.Delete(deleteData);
                 currentstockDb.DeleteById(1);
                 currentstockDb.DeleteById(new int[] { 1, 2});
                 currentstockDb.Delete(it=>1==0);

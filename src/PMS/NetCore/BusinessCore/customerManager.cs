@@ -30,20 +30,20 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class customerMa
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                customer dbnull = new customer();
-                customer[] dblist = new customer[] { dbnull };
+                customer insertData = new customer();
+                customer[] insertList = new customer[] { insertData };
                 // The same default customer is passed to all four insert forms.
-                customerDb.Insert(dbnull);
-                customerDb.InsertRange(dblist);
-                customerDb.InsertReturnIdentity(dbnull);
-                customerDb.AsInsertable(dbnull).ExecuteCommand();
-                customer dbnull2 = new customer();
-                customer[] dblist2 = new customer[] { dbnull2 };
-                customerDb.Update(dbnull2);
-                customerDb.UpdateRange(dblist2);
-                customerDb.AsUpdateable(dbnull2).ExecuteCommand();
-                customer deletenull = new customer();
-                customerDb.Delete(deletenull);
+                customerDb.Insert(insertData);
+                customerDb.InsertRange(insertList);
+                customerDb.InsertReturnIdentity(insertData);
+                customerDb.AsInsertable(insertData).ExecuteCommand();
+                customer updateData = new customer();
+                customer[] updateList = new customer[] { updateData };
+                customerDb.Update(updateData);
+                customerDb.UpdateRange(updateList);
+                customerDb.AsUpdateable(updateData).ExecuteCommand();
+                customer deleteData = new customer();
+                customerDb.Delete(deleteData);
                 customerDb.DeleteById(1);
                 customerDb.DeleteById(new int[] { 1, 2});
                 customerDb.Delete(it=>1==0);

@@ -30,20 +30,20 @@ using Sugar.Enties; namespace PMS.NetCore.BusinessCore { public class customercl
                 _ = Db.Ado.UseTran(() =>
                 {
                 }).IsSuccess;
-                customerclass dbnull = new customerclass();
-                customerclass[] dblist = new customerclass[] { dbnull };
+                customerclass insertData = new customerclass();
+                customerclass[] insertList = new customerclass[] { insertData };
                 // One default instance is reused by every insert form here.
-                customerclassDb.Insert(dbnull);
-                customerclassDb.InsertRange(dblist);
-                customerclassDb.InsertReturnIdentity(dbnull);
-                customerclassDb.AsInsertable(dbnull).ExecuteCommand();
-                customerclass dbnull2 = new customerclass();
-                customerclass[] dblist2 = new customerclass[] { dbnull2 };
-                customerclassDb.Update(dbnull2);
-                customerclassDb.UpdateRange(dblist2);
-                customerclassDb.AsUpdateable(dbnull2).ExecuteCommand();
-                customerclass deletenull = new customerclass();
-                customerclassDb.Delete(deletenull);
+                customerclassDb.Insert(insertData);
+                customerclassDb.InsertRange(insertList);
+                customerclassDb.InsertReturnIdentity(insertData);
+                customerclassDb.AsInsertable(insertData).ExecuteCommand();
+                customerclass updateData = new customerclass();
+                customerclass[] updateList = new customerclass[] { updateData };
+                customerclassDb.Update(updateData);
+                customerclassDb.UpdateRange(updateList);
+                customerclassDb.AsUpdateable(updateData).ExecuteCommand();
+                customerclass deleteData = new customerclass();
+                customerclassDb.Delete(deleteData);
                 customerclassDb.DeleteById(1);
                 customerclassDb.DeleteById(new int[] { 1, 2});
                 customerclassDb.Delete(it=>1==0);
