@@ -40,22 +40,22 @@ public class fdc_pm_revfare_delManager : DbContext<fdc_pm_revfare_del>
         }).IsSuccess;
 
 
-        var user = new fdc_pm_revfare_del();//单个user
-        var list2 = new fdc_pm_revfare_del[] { user };//批量User
+        var insertData = new fdc_pm_revfare_del();//单个实体
+        var insertList = new fdc_pm_revfare_del[] { insertData };//批量实体
         //Insert     
-        base.fdc_pm_revfare_delDb.Insert(user);
-        base.fdc_pm_revfare_delDb.InsertRange(list2);
-        base.fdc_pm_revfare_delDb.InsertReturnIdentity(user);
-        base.fdc_pm_revfare_delDb.AsInsertable(user).ExecuteCommand();
+        base.fdc_pm_revfare_delDb.Insert(insertData);
+        base.fdc_pm_revfare_delDb.InsertRange(insertList);
+        base.fdc_pm_revfare_delDb.InsertReturnIdentity(insertData);
+        base.fdc_pm_revfare_delDb.AsInsertable(insertData).ExecuteCommand();
         //Update
-        var user2 = new fdc_pm_revfare_del();//单个user
-        var list3 = new fdc_pm_revfare_del[] { user2 };//批量User
-        base.fdc_pm_revfare_delDb.Update(user2);
-        base.fdc_pm_revfare_delDb.UpdateRange(list3);
-        base.fdc_pm_revfare_delDb.AsUpdateable(user2).ExecuteCommand();
+        var updateData = new fdc_pm_revfare_del();//单个实体
+        var updateList = new fdc_pm_revfare_del[] { updateData };//批量实体
+        base.fdc_pm_revfare_delDb.Update(updateData);
+        base.fdc_pm_revfare_delDb.UpdateRange(updateList);
+        base.fdc_pm_revfare_delDb.AsUpdateable(updateData).ExecuteCommand();
         //Delete
-        var user3 = new fdc_pm_revfare_del();//单个user
-        base.fdc_pm_revfare_delDb.Delete(user3);
+        var deleteData = new fdc_pm_revfare_del();//单个实体
+        base.fdc_pm_revfare_delDb.Delete(deleteData);
         base.fdc_pm_revfare_delDb.DeleteById(1);
         base.fdc_pm_revfare_delDb.DeleteById(new[] { 1, 2 });
         // The predicate is always false, so this matches and deletes no rows.

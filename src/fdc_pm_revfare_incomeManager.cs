@@ -41,22 +41,22 @@ public class fdc_pm_revfare_incomeManager : DbContext<fdc_pm_revfare_income>
         }).IsSuccess;
 
 
-        var user = new fdc_pm_revfare_income();//单个user
-        var list2 = new fdc_pm_revfare_income[] { user };//批量User
+        var insertData = new fdc_pm_revfare_income();//单个实体
+        var insertList = new fdc_pm_revfare_income[] { insertData };//批量实体
         //Insert     
-        base.fdc_pm_revfare_incomeDb.Insert(user);
-        base.fdc_pm_revfare_incomeDb.InsertRange(list2);
-        base.fdc_pm_revfare_incomeDb.InsertReturnIdentity(user);
-        base.fdc_pm_revfare_incomeDb.AsInsertable(user).ExecuteCommand();
+        base.fdc_pm_revfare_incomeDb.Insert(insertData);
+        base.fdc_pm_revfare_incomeDb.InsertRange(insertList);
+        base.fdc_pm_revfare_incomeDb.InsertReturnIdentity(insertData);
+        base.fdc_pm_revfare_incomeDb.AsInsertable(insertData).ExecuteCommand();
         //Update
-        var user2 = new fdc_pm_revfare_income();//单个user
-        var list3 = new fdc_pm_revfare_income[] { user2 };//批量User
-        base.fdc_pm_revfare_incomeDb.Update(user2);
-        base.fdc_pm_revfare_incomeDb.UpdateRange(list3);
-        base.fdc_pm_revfare_incomeDb.AsUpdateable(user2).ExecuteCommand();
+        var updateData = new fdc_pm_revfare_income();//单个实体
+        var updateList = new fdc_pm_revfare_income[] { updateData };//批量实体
+        base.fdc_pm_revfare_incomeDb.Update(updateData);
+        base.fdc_pm_revfare_incomeDb.UpdateRange(updateList);
+        base.fdc_pm_revfare_incomeDb.AsUpdateable(updateData).ExecuteCommand();
         //Delete
-        var user3 = new fdc_pm_revfare_income();//单个user
-        base.fdc_pm_revfare_incomeDb.Delete(user3);
+        var deleteData = new fdc_pm_revfare_income();//单个实体
+        base.fdc_pm_revfare_incomeDb.Delete(deleteData);
         base.fdc_pm_revfare_incomeDb.DeleteById(1);
         base.fdc_pm_revfare_incomeDb.DeleteById(new[] { 1, 2 });
         // With an always-false predicate, no row is removed.

@@ -39,23 +39,23 @@ public class fdc_pm_securityeventManager : DbContext<fdc_pm_securityevent>
         }).IsSuccess;
 
 
-        var user = new fdc_pm_securityevent();//单个user
-        var list2 = new fdc_pm_securityevent[] { user };//批量User
+        var insertData = new fdc_pm_securityevent();//单个实体
+        var insertList = new fdc_pm_securityevent[] { insertData };//批量实体
         //Insert     
-        base.fdc_pm_securityeventDb.Insert(user);
-        base.fdc_pm_securityeventDb.InsertRange(list2);
+        base.fdc_pm_securityeventDb.Insert(insertData);
+        base.fdc_pm_securityeventDb.InsertRange(insertList);
         // Returns the identity value the database gave the new row.
-        base.fdc_pm_securityeventDb.InsertReturnIdentity(user);
-        base.fdc_pm_securityeventDb.AsInsertable(user).ExecuteCommand();
+        base.fdc_pm_securityeventDb.InsertReturnIdentity(insertData);
+        base.fdc_pm_securityeventDb.AsInsertable(insertData).ExecuteCommand();
         //Update
-        var user2 = new fdc_pm_securityevent();//单个user
-        var list3 = new fdc_pm_securityevent[] { user2 };//批量User
-        base.fdc_pm_securityeventDb.Update(user2);
-        base.fdc_pm_securityeventDb.UpdateRange(list3);
-        base.fdc_pm_securityeventDb.AsUpdateable(user2).ExecuteCommand();
+        var updateData = new fdc_pm_securityevent();//单个实体
+        var updateList = new fdc_pm_securityevent[] { updateData };//批量实体
+        base.fdc_pm_securityeventDb.Update(updateData);
+        base.fdc_pm_securityeventDb.UpdateRange(updateList);
+        base.fdc_pm_securityeventDb.AsUpdateable(updateData).ExecuteCommand();
         //Delete
-        var user3 = new fdc_pm_securityevent();//单个user
-        base.fdc_pm_securityeventDb.Delete(user3);
+        var deleteData = new fdc_pm_securityevent();//单个实体
+        base.fdc_pm_securityeventDb.Delete(deleteData);
         base.fdc_pm_securityeventDb.DeleteById(1);
         // Deletes every row whose key is 1 or 2 in a single call.
         base.fdc_pm_securityeventDb.DeleteById(new[] { 1, 2 });

@@ -40,23 +40,23 @@ public class fdc_pm_securityeventtrecManager : DbContext<fdc_pm_securityeventtre
         }).IsSuccess;
 
 
-        var user = new fdc_pm_securityeventtrec();//单个user
-        var list2 = new fdc_pm_securityeventtrec[] { user };//批量User
+        var insertData = new fdc_pm_securityeventtrec();//单个实体
+        var insertList = new fdc_pm_securityeventtrec[] { insertData };//批量实体
         //Insert     
-        base.fdc_pm_securityeventtrecDb.Insert(user);
-        base.fdc_pm_securityeventtrecDb.InsertRange(list2);
+        base.fdc_pm_securityeventtrecDb.Insert(insertData);
+        base.fdc_pm_securityeventtrecDb.InsertRange(insertList);
         // Inserts the same object again and returns the new identity value.
-        base.fdc_pm_securityeventtrecDb.InsertReturnIdentity(user);
-        base.fdc_pm_securityeventtrecDb.AsInsertable(user).ExecuteCommand();
+        base.fdc_pm_securityeventtrecDb.InsertReturnIdentity(insertData);
+        base.fdc_pm_securityeventtrecDb.AsInsertable(insertData).ExecuteCommand();
         //Update
-        var user2 = new fdc_pm_securityeventtrec();//单个user
-        var list3 = new fdc_pm_securityeventtrec[] { user2 };//批量User
-        base.fdc_pm_securityeventtrecDb.Update(user2);
-        base.fdc_pm_securityeventtrecDb.UpdateRange(list3);
-        base.fdc_pm_securityeventtrecDb.AsUpdateable(user2).ExecuteCommand();
+        var updateData = new fdc_pm_securityeventtrec();//单个实体
+        var updateList = new fdc_pm_securityeventtrec[] { updateData };//批量实体
+        base.fdc_pm_securityeventtrecDb.Update(updateData);
+        base.fdc_pm_securityeventtrecDb.UpdateRange(updateList);
+        base.fdc_pm_securityeventtrecDb.AsUpdateable(updateData).ExecuteCommand();
         //Delete
-        var user3 = new fdc_pm_securityeventtrec();//单个user
-        base.fdc_pm_securityeventtrecDb.Delete(user3);
+        var deleteData = new fdc_pm_securityeventtrec();//单个实体
+        base.fdc_pm_securityeventtrecDb.Delete(deleteData);
         base.fdc_pm_securityeventtrecDb.DeleteById(1);
         base.fdc_pm_securityeventtrecDb.DeleteById(new[] { 1, 2 });
         base.fdc_pm_securityeventtrecDb.Delete(it => false);

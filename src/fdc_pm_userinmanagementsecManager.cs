@@ -42,23 +42,23 @@ public class fdc_pm_userinmanagementsecManager : DbContext<fdc_pm_userinmanageme
         }).IsSuccess;
 
 
-        var user = new fdc_pm_userinmanagementsec();//单个user
-        var list2 = new fdc_pm_userinmanagementsec[] { user };//批量User
+        var insertData = new fdc_pm_userinmanagementsec();//单个实体
+        var insertList = new fdc_pm_userinmanagementsec[] { insertData };//批量实体
         //Insert     
-        base.fdc_pm_userinmanagementsecDb.Insert(user);
-        base.fdc_pm_userinmanagementsecDb.InsertRange(list2);
+        base.fdc_pm_userinmanagementsecDb.Insert(insertData);
+        base.fdc_pm_userinmanagementsecDb.InsertRange(insertList);
         // Adds another copy of the row and returns its identity value.
-        base.fdc_pm_userinmanagementsecDb.InsertReturnIdentity(user);
-        base.fdc_pm_userinmanagementsecDb.AsInsertable(user).ExecuteCommand();
+        base.fdc_pm_userinmanagementsecDb.InsertReturnIdentity(insertData);
+        base.fdc_pm_userinmanagementsecDb.AsInsertable(insertData).ExecuteCommand();
         //Update
-        var user2 = new fdc_pm_userinmanagementsec();//单个user
-        var list3 = new fdc_pm_userinmanagementsec[] { user2 };//批量User
-        base.fdc_pm_userinmanagementsecDb.Update(user2);
-        base.fdc_pm_userinmanagementsecDb.UpdateRange(list3);
-        base.fdc_pm_userinmanagementsecDb.AsUpdateable(user2).ExecuteCommand();
+        var updateData = new fdc_pm_userinmanagementsec();//单个实体
+        var updateList = new fdc_pm_userinmanagementsec[] { updateData };//批量实体
+        base.fdc_pm_userinmanagementsecDb.Update(updateData);
+        base.fdc_pm_userinmanagementsecDb.UpdateRange(updateList);
+        base.fdc_pm_userinmanagementsecDb.AsUpdateable(updateData).ExecuteCommand();
         //Delete
-        var user3 = new fdc_pm_userinmanagementsec();//单个user
-        base.fdc_pm_userinmanagementsecDb.Delete(user3);
+        var deleteData = new fdc_pm_userinmanagementsec();//单个实体
+        base.fdc_pm_userinmanagementsecDb.Delete(deleteData);
         base.fdc_pm_userinmanagementsecDb.DeleteById(1);
         base.fdc_pm_userinmanagementsecDb.DeleteById(new[] { 1, 2 });
         // A predicate that is always false deletes no rows at all.

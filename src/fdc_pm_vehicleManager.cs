@@ -38,23 +38,23 @@ public class fdc_pm_vehicleManager : DbContext<fdc_pm_vehicle>
         }).IsSuccess;
 
 
-        var user = new fdc_pm_vehicle();//单个user
-        var list2 = new fdc_pm_vehicle[] { user };//批量User
+        var insertData = new fdc_pm_vehicle();//单个实体
+        var insertList = new fdc_pm_vehicle[] { insertData };//批量实体
         //Insert     
-        base.fdc_pm_vehicleDb.Insert(user);
-        base.fdc_pm_vehicleDb.InsertRange(list2);
+        base.fdc_pm_vehicleDb.Insert(insertData);
+        base.fdc_pm_vehicleDb.InsertRange(insertList);
         // The return value is the identity the database gave this newly inserted vehicle.
-        base.fdc_pm_vehicleDb.InsertReturnIdentity(user);
-        base.fdc_pm_vehicleDb.AsInsertable(user).ExecuteCommand();
+        base.fdc_pm_vehicleDb.InsertReturnIdentity(insertData);
+        base.fdc_pm_vehicleDb.AsInsertable(insertData).ExecuteCommand();
         //Update
-        var user2 = new fdc_pm_vehicle();//单个user
-        var list3 = new fdc_pm_vehicle[] { user2 };//批量User
-        base.fdc_pm_vehicleDb.Update(user2);
-        base.fdc_pm_vehicleDb.UpdateRange(list3);
-        base.fdc_pm_vehicleDb.AsUpdateable(user2).ExecuteCommand();
+        var updateData = new fdc_pm_vehicle();//单个实体
+        var updateList = new fdc_pm_vehicle[] { updateData };//批量实体
+        base.fdc_pm_vehicleDb.Update(updateData);
+        base.fdc_pm_vehicleDb.UpdateRange(updateList);
+        base.fdc_pm_vehicleDb.AsUpdateable(updateData).ExecuteCommand();
         //Delete
-        var user3 = new fdc_pm_vehicle();//单个user
-        base.fdc_pm_vehicleDb.Delete(user3);
+        var deleteData = new fdc_pm_vehicle();//单个实体
+        base.fdc_pm_vehicleDb.Delete(deleteData);
         base.fdc_pm_vehicleDb.DeleteById(1);
         // Both keys are deleted in one statement.
         base.fdc_pm_vehicleDb.DeleteById(new[] { 1, 2 });

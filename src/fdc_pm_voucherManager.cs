@@ -40,23 +40,23 @@ public class fdc_pm_voucherManager : DbContext<fdc_pm_voucher>
         }).IsSuccess;
 
 
-        var user = new fdc_pm_voucher();//单个user
-        var list2 = new fdc_pm_voucher[] { user };//批量User
+        var insertData = new fdc_pm_voucher();//单个实体
+        var insertList = new fdc_pm_voucher[] { insertData };//批量实体
         //Insert     
-        base.fdc_pm_voucherDb.Insert(user);
-        base.fdc_pm_voucherDb.InsertRange(list2);
+        base.fdc_pm_voucherDb.Insert(insertData);
+        base.fdc_pm_voucherDb.InsertRange(insertList);
         // Inserts the voucher again and returns its newly generated identity.
-        base.fdc_pm_voucherDb.InsertReturnIdentity(user);
-        base.fdc_pm_voucherDb.AsInsertable(user).ExecuteCommand();
+        base.fdc_pm_voucherDb.InsertReturnIdentity(insertData);
+        base.fdc_pm_voucherDb.AsInsertable(insertData).ExecuteCommand();
         //Update
-        var user2 = new fdc_pm_voucher();//单个user
-        var list3 = new fdc_pm_voucher[] { user2 };//批量User
-        base.fdc_pm_voucherDb.Update(user2);
-        base.fdc_pm_voucherDb.UpdateRange(list3);
-        base.fdc_pm_voucherDb.AsUpdateable(user2).ExecuteCommand();
+        var updateData = new fdc_pm_voucher();//单个实体
+        var updateList = new fdc_pm_voucher[] { updateData };//批量实体
+        base.fdc_pm_voucherDb.Update(updateData);
+        base.fdc_pm_voucherDb.UpdateRange(updateList);
+        base.fdc_pm_voucherDb.AsUpdateable(updateData).ExecuteCommand();
         //Delete
-        var user3 = new fdc_pm_voucher();//单个user
-        base.fdc_pm_voucherDb.Delete(user3);
+        var deleteData = new fdc_pm_voucher();//单个实体
+        base.fdc_pm_voucherDb.Delete(deleteData);
         base.fdc_pm_voucherDb.DeleteById(1);
         base.fdc_pm_voucherDb.DeleteById(new[] { 1, 2 });
         // The predicate is always false, so no voucher is deleted.
