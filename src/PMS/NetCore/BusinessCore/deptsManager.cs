@@ -17,23 +17,23 @@ namespace PMS.NetCore.BusinessCore
         /// </summary>
         public void Study() 
         {
-            var data1 = deptsDb.GetById(1);
-            var data3 = deptsDb.GetList();
-            var data5 = deptsDb.GetList(it => true);
+            deptsDb.GetById(1);
+            deptsDb.GetList();
+            deptsDb.GetList(it => true);
             // PageIndex starts at 1, so index 1 with size 2 asks for the first two rows.
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
-            var data7 = deptsDb.GetPageList(it => true, page);
+            deptsDb.GetPageList(it => true, page);
             // PageCount is read after the paged call because that call fills in the totals on this
             // same page object.
             Console.Write(page.PageCount);
-            var data9 = deptsDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            deptsDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             Console.Write(page.PageCount);
             var conModels = new List<IConditionalModel>();
             // GetProperties()[0] depends on reflection order, and .NET does not guarantee that
             // order. The value "1" is sent as text.
             conModels.Add(new ConditionalModel() { FieldName = typeof(depts).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
-            var data12 = deptsDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
-            var data15 = deptsDb.AsQueryable().Where(x => true).ToList();
+            deptsDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            deptsDb.AsQueryable().Where(x => true).ToList();
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(deptsDb)  CRUD*/ });
             var adotranIsSuccess = adotran.IsSuccess;
 

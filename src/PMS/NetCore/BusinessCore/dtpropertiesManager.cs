@@ -17,22 +17,22 @@ namespace PMS.NetCore.BusinessCore
         /// </summary>
         public void Study() 
         {
-            var data1 = dtpropertiesDb.GetById(1);
-            var data3 = dtpropertiesDb.GetList();
-            var data5 = dtpropertiesDb.GetList(it => true);
+            dtpropertiesDb.GetById(1);
+            dtpropertiesDb.GetList();
+            dtpropertiesDb.GetList(it => true);
             // Page 1 of size 2 covers the first two rows. Every paged call below reuses this one
             // object.
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
-            var data7 = dtpropertiesDb.GetPageList(it => true, page);
+            dtpropertiesDb.GetPageList(it => true, page);
             Console.Write(page.PageCount);
             // Ordering by SqlFunc.GetRandom() can return different rows on each run, even with the
             // same page settings.
-            var data9 = dtpropertiesDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            dtpropertiesDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             Console.Write(page.PageCount);
             var conModels = new List<IConditionalModel>();
             conModels.Add(new ConditionalModel() { FieldName = typeof(dtproperties).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
-            var data12 = dtpropertiesDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
-            var data15 = dtpropertiesDb.AsQueryable().Where(x => true).ToList();
+            dtpropertiesDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            dtpropertiesDb.AsQueryable().Where(x => true).ToList();
             // UseTran rolls back when the action throws. IsSuccess then reports false instead of
             // the exception being raised.
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(dtpropertiesDb)  CRUD*/ });

@@ -13,22 +13,22 @@ namespace PMS.NetCore.BusinessCore
         public void Study() 
         {
             // GetById(1) looks up by primary key. It assumes the key accepts the integer 1.
-            var data1 = dutyDb.GetById(1);
-            var data3 = dutyDb.GetList();
-            var data5 = dutyDb.GetList(it => true);
+            dutyDb.GetById(1);
+            dutyDb.GetList();
+            dutyDb.GetList(it => true);
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
             // The page object is passed in and updated with totals, so PageCount is only
             // meaningful after this call.
-            var data7 = dutyDb.GetPageList(it => true, page);
+            dutyDb.GetPageList(it => true, page);
             Console.Write(page.PageCount);
-            var data9 = dutyDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            dutyDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             Console.Write(page.PageCount);
             var conModels = new List<IConditionalModel>();
             // The condition targets whichever property reflection lists first. That may not be the
             // key column.
             conModels.Add(new ConditionalModel() { FieldName = typeof(duty).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
-            var data12 = dutyDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
-            var data15 = dutyDb.AsQueryable().Where(x => true).ToList();
+            dutyDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            dutyDb.AsQueryable().Where(x => true).ToList();
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(dutyDb)  CRUD*/ });
             var adotranIsSuccess = adotran.IsSuccess;
 

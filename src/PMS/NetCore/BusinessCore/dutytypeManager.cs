@@ -12,23 +12,23 @@ namespace PMS.NetCore.BusinessCore
     {
         public void Study() 
         {
-            var data1 = dutytypeDb.GetById(1);
-            var data3 = dutytypeDb.GetList();
+            dutytypeDb.GetById(1);
+            dutytypeDb.GetList();
             // A filter that is always true returns the same rows as GetList() with no argument.
-            var data5 = dutytypeDb.GetList(it => true);
+            dutytypeDb.GetList(it => true);
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
-            var data7 = dutytypeDb.GetPageList(it => true, page);
+            dutytypeDb.GetPageList(it => true, page);
             // The same page instance carries over to the next call, so its PageCount is
             // overwritten there.
             Console.Write(page.PageCount);
-            var data9 = dutytypeDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            dutytypeDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             Console.Write(page.PageCount);
             var conModels = new List<IConditionalModel>();
             // The FieldValue is the string "1". The library converts it when the condition is
             // built.
             conModels.Add(new ConditionalModel() { FieldName = typeof(dutytype).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
-            var data12 = dutytypeDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
-            var data15 = dutytypeDb.AsQueryable().Where(x => true).ToList();
+            dutytypeDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            dutytypeDb.AsQueryable().Where(x => true).ToList();
             // Work must go inside this lambda to share the transaction. Throwing there rolls back
             // everything in it.
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(dutytypeDb)  CRUD*/ });

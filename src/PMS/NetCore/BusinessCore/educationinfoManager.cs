@@ -16,21 +16,21 @@ namespace PMS.NetCore.BusinessCore
         /// </summary>
         public void Study() 
         {
-            var data1 = educationinfoDb.GetById(1);
-            var data3 = educationinfoDb.GetList();
-            var data5 = educationinfoDb.GetList(it => true);
+            educationinfoDb.GetById(1);
+            educationinfoDb.GetList();
+            educationinfoDb.GetList(it => true);
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
             // PageIndex is 1-based. With size 2, page 1 holds rows one and two of the result.
-            var data7 = educationinfoDb.GetPageList(it => true, page);
+            educationinfoDb.GetPageList(it => true, page);
             Console.Write(page.PageCount);
-            var data9 = educationinfoDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            educationinfoDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             Console.Write(page.PageCount);
             var conModels = new List<IConditionalModel>();
             conModels.Add(new ConditionalModel() { FieldName = typeof(educationinfo).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
             // Dynamic conditions let the filter be built at runtime from field names instead of a
             // lambda expression.
-            var data12 = educationinfoDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
-            var data15 = educationinfoDb.AsQueryable().Where(x => true).ToList();
+            educationinfoDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            educationinfoDb.AsQueryable().Where(x => true).ToList();
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(educationinfoDb)  CRUD*/ });
             var adotranIsSuccess = adotran.IsSuccess;
 

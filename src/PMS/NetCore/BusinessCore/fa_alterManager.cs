@@ -13,24 +13,24 @@ namespace PMS.NetCore.BusinessCore
     {
         public void Study() 
         {
-            var data1 = fa_alterDb.GetById(1);
-            var data3 = fa_alterDb.GetList();
-            var data5 = fa_alterDb.GetList(it => true);
+            fa_alterDb.GetById(1);
+            fa_alterDb.GetList();
+            fa_alterDb.GetList(it => true);
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
             // GetPageList sets the totals on page. The console write that follows reads them back
             // from that object.
-            var data7 = fa_alterDb.GetPageList(it => true, page);
+            fa_alterDb.GetPageList(it => true, page);
             Console.Write(page.PageCount);
             // Random ordering makes paging unstable, so rows can repeat or be skipped between
             // pages.
-            var data9 = fa_alterDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            fa_alterDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             Console.Write(page.PageCount);
             var conModels = new List<IConditionalModel>();
             // The field is picked by reflection index 0, so reordering the entity's properties
             // changes which column is filtered.
             conModels.Add(new ConditionalModel() { FieldName = typeof(fa_alter).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
-            var data12 = fa_alterDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
-            var data15 = fa_alterDb.AsQueryable().Where(x => true).ToList();
+            fa_alterDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            fa_alterDb.AsQueryable().Where(x => true).ToList();
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(fa_alterDb)  CRUD*/ });
             // IsSuccess is false when the action failed and was rolled back.
             var adotranIsSuccess = adotran.IsSuccess;

@@ -12,23 +12,23 @@ namespace PMS.NetCore.BusinessCore
     {
         public void Study() 
         {
-            var data1 = fa_alter_bDb.GetById(1);
-            var data3 = fa_alter_bDb.GetList();
+            fa_alter_bDb.GetById(1);
+            fa_alter_bDb.GetList();
             // GetList with a true predicate is equivalent to reading the whole table.
-            var data5 = fa_alter_bDb.GetList(it => true);
+            fa_alter_bDb.GetList(it => true);
             // With PageIndex 1 and PageSize 2, at most two rows come back per call. All three
             // paged calls share this object.
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
-            var data7 = fa_alter_bDb.GetPageList(it => true, page);
+            fa_alter_bDb.GetPageList(it => true, page);
             Console.Write(page.PageCount);
-            var data9 = fa_alter_bDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            fa_alter_bDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             Console.Write(page.PageCount);
             var conModels = new List<IConditionalModel>();
             // Whichever property reflection lists first is compared for equality with the text
             // "1".
             conModels.Add(new ConditionalModel() { FieldName = typeof(fa_alter_b).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
-            var data12 = fa_alter_bDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
-            var data15 = fa_alter_bDb.AsQueryable().Where(x => true).ToList();
+            fa_alter_bDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            fa_alter_bDb.AsQueryable().Where(x => true).ToList();
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(fa_alter_bDb)  CRUD*/ });
             var adotranIsSuccess = adotran.IsSuccess;
 

@@ -13,13 +13,13 @@ namespace PMS.NetCore.BusinessCore
         public void Study() 
         {
             // If no row has key 1, GetById yields no match instead of a populated record.
-            var data1 = fa_assettypeDb.GetById(1);
-            var data3 = fa_assettypeDb.GetList();
-            var data5 = fa_assettypeDb.GetList(it => true);
+            fa_assettypeDb.GetById(1);
+            fa_assettypeDb.GetList();
+            fa_assettypeDb.GetList(it => true);
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
-            var data7 = fa_assettypeDb.GetPageList(it => true, page);
+            fa_assettypeDb.GetPageList(it => true, page);
             Console.Write(page.PageCount);
-            var data9 = fa_assettypeDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            fa_assettypeDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             // This PageCount reflects the random-order call just made, not the first one, because
             // the page object is shared.
             Console.Write(page.PageCount);
@@ -27,8 +27,8 @@ namespace PMS.NetCore.BusinessCore
             conModels.Add(new ConditionalModel() { FieldName = typeof(fa_assettype).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
             // The condition list and the shared page object combine the dynamic filter with paging
             // and random order.
-            var data12 = fa_assettypeDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
-            var data15 = fa_assettypeDb.AsQueryable().Where(x => true).ToList();
+            fa_assettypeDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            fa_assettypeDb.AsQueryable().Where(x => true).ToList();
             // Calls made outside this lambda are not part of the transaction and are not rolled
             // back with it.
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(fa_assettypeDb)  CRUD*/ });

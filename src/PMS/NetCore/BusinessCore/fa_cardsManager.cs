@@ -12,24 +12,24 @@ namespace PMS.NetCore.BusinessCore
     {
         public void Study() 
         {
-            var data1 = fa_cardsDb.GetById(1);
-            var data3 = fa_cardsDb.GetList();
-            var data5 = fa_cardsDb.GetList(it => true);
+            fa_cardsDb.GetById(1);
+            fa_cardsDb.GetList();
+            fa_cardsDb.GetList(it => true);
             PageModel page = new PageModel() { PageIndex = 1, PageSize = 2 };
             // Paged results depend on the table's row order unless an order is given. The next
             // call sets it randomly.
-            var data7 = fa_cardsDb.GetPageList(it => true, page);
+            fa_cardsDb.GetPageList(it => true, page);
             Console.Write(page.PageCount);
-            var data9 = fa_cardsDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
+            fa_cardsDb.GetPageList(it => true, page, it => SqlFunc.GetRandom());
             Console.Write(page.PageCount);
             var conModels = new List<IConditionalModel>();
             // The first reflected property might not be numeric, so the text "1" has to convert to
             // that column's type.
             conModels.Add(new ConditionalModel() { FieldName = typeof(fa_cards).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" }); 
-            var data12 = fa_cardsDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
+            fa_cardsDb.GetPageList(conModels, page, it => SqlFunc.GetRandom());
             // AsQueryable starts a fluent query. ToList runs it, and the Where(x => true) filter
             // keeps every row.
-            var data15 = fa_cardsDb.AsQueryable().Where(x => true).ToList();
+            fa_cardsDb.AsQueryable().Where(x => true).ToList();
             var adotran = Db.Ado.UseTran(() => { /*SqlSugarClient(client) or AdoProvider(ado) or Repository(fa_cardsDb)  CRUD*/ });
             var adotranIsSuccess = adotran.IsSuccess;
 
