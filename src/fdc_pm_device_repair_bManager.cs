@@ -47,24 +47,24 @@ public class fdc_pm_device_repair_bManager:DbContext<fdc_pm_device_repair_b>
         }).IsSuccess;
 
         // 插入
-        var data=new fdc_pm_device_repair_b();
-        fdc_pm_device_repair_b[] data2= new fdc_pm_device_repair_b[]{ data };
-        fdc_pm_device_repair_bDb.Insert(data);
-        fdc_pm_device_repair_bDb.InsertRange(data2);
+        var insertData=new fdc_pm_device_repair_b();
+        fdc_pm_device_repair_b[] insertList= new fdc_pm_device_repair_b[]{ insertData };
+        fdc_pm_device_repair_bDb.Insert(insertData);
+        fdc_pm_device_repair_bDb.InsertRange(insertList);
         // Writes the object again and returns its new identity value.
-        fdc_pm_device_repair_bDb.InsertReturnIdentity(data);
-        fdc_pm_device_repair_bDb.AsInsertable(data).ExecuteCommand();
+        fdc_pm_device_repair_bDb.InsertReturnIdentity(insertData);
+        fdc_pm_device_repair_bDb.AsInsertable(insertData).ExecuteCommand();
 
         //更新
-        var data3 = new fdc_pm_device_repair_b();
-        fdc_pm_device_repair_b[] data4 = new fdc_pm_device_repair_b[] { data3 };
-        fdc_pm_device_repair_bDb.Update(data3);
-        fdc_pm_device_repair_bDb.UpdateRange(data4);
-        fdc_pm_device_repair_bDb.AsUpdateable(data3).ExecuteCommand();
+        var updateData = new fdc_pm_device_repair_b();
+        fdc_pm_device_repair_b[] updateList = new fdc_pm_device_repair_b[] { updateData };
+        fdc_pm_device_repair_bDb.Update(updateData);
+        fdc_pm_device_repair_bDb.UpdateRange(updateList);
+        fdc_pm_device_repair_bDb.AsUpdateable(updateData).ExecuteCommand();
 
         //删除
-        var data5 = new fdc_pm_device_repair_b();
-        fdc_pm_device_repair_bDb.Delete(data5);
+        var deleteData = new fdc_pm_device_repair_b();
+        fdc_pm_device_repair_bDb.Delete(deleteData);
         fdc_pm_device_repair_bDb.DeleteById(1);
         // One call removes every key in the array, here 1 and 2.
         fdc_pm_device_repair_bDb.DeleteById(new int[] { 1,2 });

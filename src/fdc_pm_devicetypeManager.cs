@@ -47,24 +47,24 @@ public class fdc_pm_devicetypeManager:DbContext<fdc_pm_devicetype>
         }).IsSuccess;
 
         // 插入
-        var data=new fdc_pm_devicetype();
-        fdc_pm_devicetype[] data2= new fdc_pm_devicetype[]{ data };
-        fdc_pm_devicetypeDb.Insert(data);
-        fdc_pm_devicetypeDb.InsertRange(data2);
+        var insertData=new fdc_pm_devicetype();
+        fdc_pm_devicetype[] insertList= new fdc_pm_devicetype[]{ insertData };
+        fdc_pm_devicetypeDb.Insert(insertData);
+        fdc_pm_devicetypeDb.InsertRange(insertList);
         // Inserts the same object again, this time reading back the generated identity value.
-        fdc_pm_devicetypeDb.InsertReturnIdentity(data);
-        fdc_pm_devicetypeDb.AsInsertable(data).ExecuteCommand();
+        fdc_pm_devicetypeDb.InsertReturnIdentity(insertData);
+        fdc_pm_devicetypeDb.AsInsertable(insertData).ExecuteCommand();
 
         //更新
-        var data3 = new fdc_pm_devicetype();
-        fdc_pm_devicetype[] data4 = new fdc_pm_devicetype[] { data3 };
-        fdc_pm_devicetypeDb.Update(data3);
-        fdc_pm_devicetypeDb.UpdateRange(data4);
-        fdc_pm_devicetypeDb.AsUpdateable(data3).ExecuteCommand();
+        var updateData = new fdc_pm_devicetype();
+        fdc_pm_devicetype[] updateList = new fdc_pm_devicetype[] { updateData };
+        fdc_pm_devicetypeDb.Update(updateData);
+        fdc_pm_devicetypeDb.UpdateRange(updateList);
+        fdc_pm_devicetypeDb.AsUpdateable(updateData).ExecuteCommand();
 
         //删除
-        var data5 = new fdc_pm_devicetype();
-        fdc_pm_devicetypeDb.Delete(data5);
+        var deleteData = new fdc_pm_devicetype();
+        fdc_pm_devicetypeDb.Delete(deleteData);
         fdc_pm_devicetypeDb.DeleteById(1);
         // Deletes by each key in the array, here 1 and 2.
         fdc_pm_devicetypeDb.DeleteById(new int[] { 1,2 });

@@ -47,24 +47,24 @@ public class fdc_pm_directionManager:DbContext<fdc_pm_direction>
         }).IsSuccess;
 
         // 插入
-        var data=new fdc_pm_direction();
-        fdc_pm_direction[] data2= new fdc_pm_direction[]{ data };
-        fdc_pm_directionDb.Insert(data);
-        fdc_pm_directionDb.InsertRange(data2);
+        var insertData=new fdc_pm_direction();
+        fdc_pm_direction[] insertList= new fdc_pm_direction[]{ insertData };
+        fdc_pm_directionDb.Insert(insertData);
+        fdc_pm_directionDb.InsertRange(insertList);
         // Inserts once more and returns the generated identity.
-        fdc_pm_directionDb.InsertReturnIdentity(data);
-        fdc_pm_directionDb.AsInsertable(data).ExecuteCommand();
+        fdc_pm_directionDb.InsertReturnIdentity(insertData);
+        fdc_pm_directionDb.AsInsertable(insertData).ExecuteCommand();
 
         //更新
-        var data3 = new fdc_pm_direction();
-        fdc_pm_direction[] data4 = new fdc_pm_direction[] { data3 };
-        fdc_pm_directionDb.Update(data3);
-        fdc_pm_directionDb.UpdateRange(data4);
-        fdc_pm_directionDb.AsUpdateable(data3).ExecuteCommand();
+        var updateData = new fdc_pm_direction();
+        fdc_pm_direction[] updateList = new fdc_pm_direction[] { updateData };
+        fdc_pm_directionDb.Update(updateData);
+        fdc_pm_directionDb.UpdateRange(updateList);
+        fdc_pm_directionDb.AsUpdateable(updateData).ExecuteCommand();
 
         //删除
-        var data5 = new fdc_pm_direction();
-        fdc_pm_directionDb.Delete(data5);
+        var deleteData = new fdc_pm_direction();
+        fdc_pm_directionDb.Delete(deleteData);
         fdc_pm_directionDb.DeleteById(1);
         fdc_pm_directionDb.DeleteById(new int[] { 1,2 });
         // The predicate never matches, so nothing is deleted.

@@ -47,24 +47,24 @@ public class fdc_pm_envirtypeManager:DbContext<fdc_pm_envirtype>
         }).IsSuccess;
 
         // 插入
-        var data=new fdc_pm_envirtype();
-        fdc_pm_envirtype[] data2= new fdc_pm_envirtype[]{ data };
-        fdc_pm_envirtypeDb.Insert(data);
-        fdc_pm_envirtypeDb.InsertRange(data2);
+        var insertData=new fdc_pm_envirtype();
+        fdc_pm_envirtype[] insertList= new fdc_pm_envirtype[]{ insertData };
+        fdc_pm_envirtypeDb.Insert(insertData);
+        fdc_pm_envirtypeDb.InsertRange(insertList);
         // Another insert of the same object, this one returning the identity value.
-        fdc_pm_envirtypeDb.InsertReturnIdentity(data);
-        fdc_pm_envirtypeDb.AsInsertable(data).ExecuteCommand();
+        fdc_pm_envirtypeDb.InsertReturnIdentity(insertData);
+        fdc_pm_envirtypeDb.AsInsertable(insertData).ExecuteCommand();
 
         //更新
-        var data3 = new fdc_pm_envirtype();
-        fdc_pm_envirtype[] data4 = new fdc_pm_envirtype[] { data3 };
-        fdc_pm_envirtypeDb.Update(data3);
-        fdc_pm_envirtypeDb.UpdateRange(data4);
-        fdc_pm_envirtypeDb.AsUpdateable(data3).ExecuteCommand();
+        var updateData = new fdc_pm_envirtype();
+        fdc_pm_envirtype[] updateList = new fdc_pm_envirtype[] { updateData };
+        fdc_pm_envirtypeDb.Update(updateData);
+        fdc_pm_envirtypeDb.UpdateRange(updateList);
+        fdc_pm_envirtypeDb.AsUpdateable(updateData).ExecuteCommand();
 
         //删除
-        var data5 = new fdc_pm_envirtype();
-        fdc_pm_envirtypeDb.Delete(data5);
+        var deleteData = new fdc_pm_envirtype();
+        fdc_pm_envirtypeDb.Delete(deleteData);
         fdc_pm_envirtypeDb.DeleteById(1);
         // Deletes each listed key, 1 and 2, in one call.
         fdc_pm_envirtypeDb.DeleteById(new int[] { 1,2 });

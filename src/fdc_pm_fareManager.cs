@@ -47,24 +47,24 @@ public class fdc_pm_fareManager:DbContext<fdc_pm_fare>
         }).IsSuccess;
 
         // 插入
-        var data=new fdc_pm_fare();
-        fdc_pm_fare[] data2= new fdc_pm_fare[]{ data };
-        fdc_pm_fareDb.Insert(data);
-        fdc_pm_fareDb.InsertRange(data2);
+        var insertData=new fdc_pm_fare();
+        fdc_pm_fare[] insertList= new fdc_pm_fare[]{ insertData };
+        fdc_pm_fareDb.Insert(insertData);
+        fdc_pm_fareDb.InsertRange(insertList);
         // Inserts the object again and returns the new identity.
-        fdc_pm_fareDb.InsertReturnIdentity(data);
-        fdc_pm_fareDb.AsInsertable(data).ExecuteCommand();
+        fdc_pm_fareDb.InsertReturnIdentity(insertData);
+        fdc_pm_fareDb.AsInsertable(insertData).ExecuteCommand();
 
         //更新
-        var data3 = new fdc_pm_fare();
-        fdc_pm_fare[] data4 = new fdc_pm_fare[] { data3 };
-        fdc_pm_fareDb.Update(data3);
-        fdc_pm_fareDb.UpdateRange(data4);
-        fdc_pm_fareDb.AsUpdateable(data3).ExecuteCommand();
+        var updateData = new fdc_pm_fare();
+        fdc_pm_fare[] updateList = new fdc_pm_fare[] { updateData };
+        fdc_pm_fareDb.Update(updateData);
+        fdc_pm_fareDb.UpdateRange(updateList);
+        fdc_pm_fareDb.AsUpdateable(updateData).ExecuteCommand();
 
         //删除
-        var data5 = new fdc_pm_fare();
-        fdc_pm_fareDb.Delete(data5);
+        var deleteData = new fdc_pm_fare();
+        fdc_pm_fareDb.Delete(deleteData);
         fdc_pm_fareDb.DeleteById(1);
         // Removes each key in the array, here 1 and 2.
         fdc_pm_fareDb.DeleteById(new int[] { 1,2 });

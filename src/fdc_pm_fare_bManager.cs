@@ -46,24 +46,24 @@ public class fdc_pm_fare_bManager:DbContext<fdc_pm_fare_b>
         }).IsSuccess;
 
         // 插入
-        var data=new fdc_pm_fare_b();
-        fdc_pm_fare_b[] data2= new fdc_pm_fare_b[]{ data };
-        fdc_pm_fare_bDb.Insert(data);
-        fdc_pm_fare_bDb.InsertRange(data2);
+        var insertData=new fdc_pm_fare_b();
+        fdc_pm_fare_b[] insertList= new fdc_pm_fare_b[]{ insertData };
+        fdc_pm_fare_bDb.Insert(insertData);
+        fdc_pm_fare_bDb.InsertRange(insertList);
         // One more insert of the same object, returning its identity.
-        fdc_pm_fare_bDb.InsertReturnIdentity(data);
-        fdc_pm_fare_bDb.AsInsertable(data).ExecuteCommand();
+        fdc_pm_fare_bDb.InsertReturnIdentity(insertData);
+        fdc_pm_fare_bDb.AsInsertable(insertData).ExecuteCommand();
 
         //更新
-        var data3 = new fdc_pm_fare_b();
-        fdc_pm_fare_b[] data4 = new fdc_pm_fare_b[] { data3 };
-        fdc_pm_fare_bDb.Update(data3);
-        fdc_pm_fare_bDb.UpdateRange(data4);
-        fdc_pm_fare_bDb.AsUpdateable(data3).ExecuteCommand();
+        var updateData = new fdc_pm_fare_b();
+        fdc_pm_fare_b[] updateList = new fdc_pm_fare_b[] { updateData };
+        fdc_pm_fare_bDb.Update(updateData);
+        fdc_pm_fare_bDb.UpdateRange(updateList);
+        fdc_pm_fare_bDb.AsUpdateable(updateData).ExecuteCommand();
 
         //删除
-        var data5 = new fdc_pm_fare_b();
-        fdc_pm_fare_bDb.Delete(data5);
+        var deleteData = new fdc_pm_fare_b();
+        fdc_pm_fare_bDb.Delete(deleteData);
         fdc_pm_fare_bDb.DeleteById(1);
         fdc_pm_fare_bDb.DeleteById(new int[] { 1,2 });
         // An always-false condition, so no rows are deleted.

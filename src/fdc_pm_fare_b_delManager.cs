@@ -47,24 +47,24 @@ public class fdc_pm_fare_b_delManager:DbContext<fdc_pm_fare_b_del>
         }).IsSuccess;
 
         // 插入
-        var data=new fdc_pm_fare_b_del();
-        fdc_pm_fare_b_del[] data2= new fdc_pm_fare_b_del[]{ data };
-        fdc_pm_fare_b_delDb.Insert(data);
-        fdc_pm_fare_b_delDb.InsertRange(data2);
+        var insertData=new fdc_pm_fare_b_del();
+        fdc_pm_fare_b_del[] insertList= new fdc_pm_fare_b_del[]{ insertData };
+        fdc_pm_fare_b_delDb.Insert(insertData);
+        fdc_pm_fare_b_delDb.InsertRange(insertList);
         // Inserts the same object again and returns the generated identity.
-        fdc_pm_fare_b_delDb.InsertReturnIdentity(data);
-        fdc_pm_fare_b_delDb.AsInsertable(data).ExecuteCommand();
+        fdc_pm_fare_b_delDb.InsertReturnIdentity(insertData);
+        fdc_pm_fare_b_delDb.AsInsertable(insertData).ExecuteCommand();
 
         //更新
-        var data3 = new fdc_pm_fare_b_del();
-        fdc_pm_fare_b_del[] data4 = new fdc_pm_fare_b_del[] { data3 };
-        fdc_pm_fare_b_delDb.Update(data3);
-        fdc_pm_fare_b_delDb.UpdateRange(data4);
-        fdc_pm_fare_b_delDb.AsUpdateable(data3).ExecuteCommand();
+        var updateData = new fdc_pm_fare_b_del();
+        fdc_pm_fare_b_del[] updateList = new fdc_pm_fare_b_del[] { updateData };
+        fdc_pm_fare_b_delDb.Update(updateData);
+        fdc_pm_fare_b_delDb.UpdateRange(updateList);
+        fdc_pm_fare_b_delDb.AsUpdateable(updateData).ExecuteCommand();
 
         //删除
-        var data5 = new fdc_pm_fare_b_del();
-        fdc_pm_fare_b_delDb.Delete(data5);
+        var deleteData = new fdc_pm_fare_b_del();
+        fdc_pm_fare_b_delDb.Delete(deleteData);
         fdc_pm_fare_b_delDb.DeleteById(1);
         // Deletes both listed keys, 1 and 2, in one call.
         fdc_pm_fare_b_delDb.DeleteById(new int[] { 1,2 });

@@ -47,24 +47,24 @@ public class fdc_pm_fare_delManager:DbContext<fdc_pm_fare_del>
         }).IsSuccess;
 
         // 插入
-        var data=new fdc_pm_fare_del();
-        fdc_pm_fare_del[] data2= new fdc_pm_fare_del[]{ data };
-        fdc_pm_fare_delDb.Insert(data);
-        fdc_pm_fare_delDb.InsertRange(data2);
+        var insertData=new fdc_pm_fare_del();
+        fdc_pm_fare_del[] insertList= new fdc_pm_fare_del[]{ insertData };
+        fdc_pm_fare_delDb.Insert(insertData);
+        fdc_pm_fare_delDb.InsertRange(insertList);
         // Inserts once more and returns the new identity.
-        fdc_pm_fare_delDb.InsertReturnIdentity(data);
-        fdc_pm_fare_delDb.AsInsertable(data).ExecuteCommand();
+        fdc_pm_fare_delDb.InsertReturnIdentity(insertData);
+        fdc_pm_fare_delDb.AsInsertable(insertData).ExecuteCommand();
 
         //更新
-        var data3 = new fdc_pm_fare_del();
-        fdc_pm_fare_del[] data4 = new fdc_pm_fare_del[] { data3 };
-        fdc_pm_fare_delDb.Update(data3);
-        fdc_pm_fare_delDb.UpdateRange(data4);
-        fdc_pm_fare_delDb.AsUpdateable(data3).ExecuteCommand();
+        var updateData = new fdc_pm_fare_del();
+        fdc_pm_fare_del[] updateList = new fdc_pm_fare_del[] { updateData };
+        fdc_pm_fare_delDb.Update(updateData);
+        fdc_pm_fare_delDb.UpdateRange(updateList);
+        fdc_pm_fare_delDb.AsUpdateable(updateData).ExecuteCommand();
 
         //删除
-        var data5 = new fdc_pm_fare_del();
-        fdc_pm_fare_delDb.Delete(data5);
+        var deleteData = new fdc_pm_fare_del();
+        fdc_pm_fare_delDb.Delete(deleteData);
         fdc_pm_fare_delDb.DeleteById(1);
         fdc_pm_fare_delDb.DeleteById(new int[] { 1,2 });
         // The always-false filter leaves every row in place.
