@@ -36,12 +36,12 @@ public class fdc_pm_billsitemstand_bManager : DbContext<fdc_pm_billsitemstand_b>
         // ordering, the rows on page 1 can differ between calls.
         Console.Write(page.PageCount);
         //添加分页条件
-        List<IConditionalModel> conditonalList = new List<IConditionalModel>();
+        List<IConditionalModel> conditionalList = new List<IConditionalModel>();
         // The filter column is whichever property reflection lists first on the entity, matched by
         // equality against the string "1".
-        conditonalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_billsitemstand_b).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+        conditionalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_billsitemstand_b).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
         //分页查询
-        fdc_pm_billsitemstand_bDb.GetPageList(conditonalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
+        fdc_pm_billsitemstand_bDb.GetPageList(conditionalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
         fdc_pm_billsitemstand_bDb.AsQueryable().Where(x => true).ToList();
         //开启事务
         var isSuc = Db.Ado.UseTran(()=> { 

@@ -36,12 +36,12 @@ public class fdc_pm_billsitemstand_stageManager : DbContext<fdc_pm_billsitemstan
         // the randomly ordered query.
         Console.Write(page.PageCount);
         //添加分页条件
-        List<IConditionalModel> conditonalList = new List<IConditionalModel>();
+        List<IConditionalModel> conditionalList = new List<IConditionalModel>();
         // The field name is taken from the first property reflection returns for the entity, so
         // reordering the entity's properties changes which column is filtered.
-        conditonalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_billsitemstand_stage).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+        conditionalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_billsitemstand_stage).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
         //分页查询
-        fdc_pm_billsitemstand_stageDb.GetPageList(conditonalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
+        fdc_pm_billsitemstand_stageDb.GetPageList(conditionalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
         fdc_pm_billsitemstand_stageDb.AsQueryable().Where(x => true).ToList();
         //开启事务
         var isSuc = Db.Ado.UseTran(()=> { 

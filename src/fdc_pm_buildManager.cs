@@ -34,12 +34,12 @@ public class fdc_pm_buildManager : DbContext<fdc_pm_build>
         // change which rows fall on page 1.
         Console.Write(page.PageCount);
         //添加分页条件
-        List<IConditionalModel> conditonalList = new List<IConditionalModel>();
+        List<IConditionalModel> conditionalList = new List<IConditionalModel>();
         // The column filtered is the first property reflection lists on fdc_pm_build, compared for
         // equality with "1".
-        conditonalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_build).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+        conditionalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_build).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
         //分页查询
-        fdc_pm_buildDb.GetPageList(conditonalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
+        fdc_pm_buildDb.GetPageList(conditionalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
         fdc_pm_buildDb.AsQueryable().Where(x => true).ToList();
         //开启事务
         var isSuc = Db.Ado.UseTran(()=> { 

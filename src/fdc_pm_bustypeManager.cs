@@ -35,12 +35,12 @@ public class fdc_pm_bustypeManager : DbContext<fdc_pm_bustype>
         // page contents can vary per call.
         Console.Write(page.PageCount);
         //添加分页条件
-        List<IConditionalModel> conditonalList = new List<IConditionalModel>();
+        List<IConditionalModel> conditionalList = new List<IConditionalModel>();
         // Filters on the first property reflection returns for fdc_pm_bustype, equal to the string
         // "1".
-        conditonalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_bustype).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+        conditionalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_bustype).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
         //分页查询
-        fdc_pm_bustypeDb.GetPageList(conditonalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
+        fdc_pm_bustypeDb.GetPageList(conditionalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
         fdc_pm_bustypeDb.AsQueryable().Where(x => true).ToList();
         //开启事务
         var isSuc = Db.Ado.UseTran(()=> { 

@@ -35,12 +35,12 @@ public class fdc_pm_calfareManager : DbContext<fdc_pm_calfare>
         // return different rows each time.
         Console.Write(page.PageCount);
         //添加分页条件
-        List<IConditionalModel> conditonalList = new List<IConditionalModel>();
+        List<IConditionalModel> conditionalList = new List<IConditionalModel>();
         // Filters on whichever property reflection lists first for fdc_pm_calfare, compared by
         // equality with "1".
-        conditonalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_calfare).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+        conditionalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_calfare).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
         //分页查询
-        fdc_pm_calfareDb.GetPageList(conditonalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
+        fdc_pm_calfareDb.GetPageList(conditionalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
         fdc_pm_calfareDb.AsQueryable().Where(x => true).ToList();
         //开启事务
         var isSuc = Db.Ado.UseTran(()=> { 

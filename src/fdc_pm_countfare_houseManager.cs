@@ -36,12 +36,12 @@ public class fdc_pm_countfare_houseManager : DbContext<fdc_pm_countfare_house>
         // whose page rows can change per call.
         Console.Write(page.PageCount);
         //添加分页条件
-        List<IConditionalModel> conditonalList = new List<IConditionalModel>();
+        List<IConditionalModel> conditionalList = new List<IConditionalModel>();
         // Filters on the first property reflection lists for fdc_pm_countfare_house, equal to "1";
         // reordering the entity's properties changes the filtered column.
-        conditonalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_countfare_house).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+        conditionalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_countfare_house).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
         //分页查询
-        fdc_pm_countfare_houseDb.GetPageList(conditonalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
+        fdc_pm_countfare_houseDb.GetPageList(conditionalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
         fdc_pm_countfare_houseDb.AsQueryable().Where(x => true).ToList();
         //开启事务
         var isSuc = Db.Ado.UseTran(()=> { 

@@ -35,12 +35,12 @@ public class fdc_pm_debitnoteManager : DbContext<fdc_pm_debitnote>
         // hold different rows each call.
         Console.Write(page.PageCount);
         //添加分页条件
-        List<IConditionalModel> conditonalList = new List<IConditionalModel>();
+        List<IConditionalModel> conditionalList = new List<IConditionalModel>();
         // The column is the first property reflection returns for fdc_pm_debitnote, so property
         // order decides what is filtered; the value "1" is compared by equality.
-        conditonalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_debitnote).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
+        conditionalList.Add(new ConditionalModel() { FieldName = typeof(fdc_pm_debitnote).GetProperties()[0].Name, ConditionalType = ConditionalType.Equal, FieldValue = "1" });
         //分页查询
-        fdc_pm_debitnoteDb.GetPageList(conditonalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
+        fdc_pm_debitnoteDb.GetPageList(conditionalList, page, it => SqlFunc.GetRandom(), OrderByType.Desc);
         fdc_pm_debitnoteDb.AsQueryable().Where(x => true).ToList();
         //开启事务
         var isSuc = Db.Ado.UseTran(()=> { 

@@ -73,7 +73,7 @@ using System.Linq;
 
 
             //事务案例
-            var isSucceess = Db.Ado.UseTran(() =>
+            var isSuccess = Db.Ado.UseTran(() =>
             {
 
             }).IsSuccess;
@@ -217,7 +217,7 @@ using System.Linq;
 
 
             //事务案例
-            var isSucceess = Db.Ado.UseTran(() =>
+            var isSuccess = Db.Ado.UseTran(() =>
             {
 
             }).IsSuccess;
@@ -358,7 +358,7 @@ using System.Linq;
 
 
             //事务案例
-            var isSucceess = Db.Ado.UseTran(() =>
+            var isSuccess = Db.Ado.UseTran(() =>
             {
 
             }).IsSuccess;
@@ -500,7 +500,7 @@ using System.Linq;
 
 
             //事务案例
-            var isSucceess = Db.Ado.UseTran(() =>
+            var isSuccess = Db.Ado.UseTran(() =>
             {
 
             }).IsSuccess;
@@ -639,7 +639,7 @@ using System.Linq;
 
 
             //事务案例
-            var isSucceess = Db.Ado.UseTran(() =>
+            var isSuccess = Db.Ado.UseTran(() =>
             {
 
             }).IsSuccess;
@@ -774,7 +774,7 @@ using System.Linq;
 
 
             //事务案例
-            var isSucceess = Db.Ado.UseTran(() =>
+            var isSuccess = Db.Ado.UseTran(() =>
             {
 
             }).IsSuccess;
@@ -910,7 +910,7 @@ using System.Linq;
 
 
             //事务案例
-            var isSucceess = Db.Ado.UseTran(() =>
+            var isSuccess = Db.Ado.UseTran(() =>
             {
 
             }).IsSuccess;

@@ -52,9 +52,9 @@ public class fdc_pm_repairtypeManager : DbContext<fdc_pm_repairtype>
 		fdc_pm_repairtypeDb.AsInsertable(newobj).ExecuteCommand();  //链接式插入
 																 //更新
 		var upobj = new fdc_pm_repairtype() {  };
-		var upojb2 = new fdc_pm_repairtype[] { upobj };
+		var upobj2 = new fdc_pm_repairtype[] { upobj };
 		fdc_pm_repairtypeDb.Update(upobj);
-		fdc_pm_repairtypeDb.UpdateRange(upojb2);
+		fdc_pm_repairtypeDb.UpdateRange(upobj2);
 		fdc_pm_repairtypeDb.AsUpdateable(upobj).ExecuteCommand();  //链接式更新
 																//删除
 		var delobj = new fdc_pm_repairtype() {  };

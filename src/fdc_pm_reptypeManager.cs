@@ -52,9 +52,9 @@ public class fdc_pm_reptypeManager : DbContext<fdc_pm_reptype>
 		fdc_pm_reptypeDb.AsInsertable(newobj).ExecuteCommand();  //链接式插入
 																 //更新
 		var upobj = new fdc_pm_reptype() {  };
-		var upojb2 = new fdc_pm_reptype[] { upobj };
+		var upobj2 = new fdc_pm_reptype[] { upobj };
 		fdc_pm_reptypeDb.Update(upobj);
-		fdc_pm_reptypeDb.UpdateRange(upojb2);
+		fdc_pm_reptypeDb.UpdateRange(upobj2);
 		fdc_pm_reptypeDb.AsUpdateable(upobj).ExecuteCommand();  //链接式更新
 																//删除
 		var delobj = new fdc_pm_reptype() {  };

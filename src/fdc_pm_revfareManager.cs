@@ -53,9 +53,9 @@ public class fdc_pm_revfareManager : DbContext<fdc_pm_revfare>
 		fdc_pm_revfareDb.AsInsertable(newobj).ExecuteCommand();  //链接式插入
 																 //更新
 		var upobj = new fdc_pm_revfare() {  };
-		var upojb2 = new fdc_pm_revfare[] { upobj };
+		var upobj2 = new fdc_pm_revfare[] { upobj };
 		fdc_pm_revfareDb.Update(upobj);
-		fdc_pm_revfareDb.UpdateRange(upojb2);
+		fdc_pm_revfareDb.UpdateRange(upobj2);
 		fdc_pm_revfareDb.AsUpdateable(upobj).ExecuteCommand();  //链接式更新
 																//删除
 		var delobj = new fdc_pm_revfare() {  };

@@ -52,9 +52,9 @@ public class fdc_pm_revfare_bManager : DbContext<fdc_pm_revfare_b>
 		fdc_pm_revfare_bDb.AsInsertable(newobj).ExecuteCommand();  //链接式插入
 																 //更新
 		var upobj = new fdc_pm_revfare_b() {  };
-		var upojb2 = new fdc_pm_revfare_b[] { upobj };
+		var upobj2 = new fdc_pm_revfare_b[] { upobj };
 		fdc_pm_revfare_bDb.Update(upobj);
-		fdc_pm_revfare_bDb.UpdateRange(upojb2);
+		fdc_pm_revfare_bDb.UpdateRange(upobj2);
 		fdc_pm_revfare_bDb.AsUpdateable(upobj).ExecuteCommand();  //链接式更新
 																//删除
 		var delobj = new fdc_pm_revfare_b() {  };

@@ -54,9 +54,9 @@ public class fdc_pm_revfare_b_bakManager : DbContext<fdc_pm_revfare_b_bak>
 		fdc_pm_revfare_b_bakDb.AsInsertable(newobj).ExecuteCommand();  //链接式插入
 																 //更新
 		var upobj = new fdc_pm_revfare_b_bak() {  };
-		var upojb2 = new fdc_pm_revfare_b_bak[] { upobj };
+		var upobj2 = new fdc_pm_revfare_b_bak[] { upobj };
 		fdc_pm_revfare_b_bakDb.Update(upobj);
-		fdc_pm_revfare_b_bakDb.UpdateRange(upojb2);
+		fdc_pm_revfare_b_bakDb.UpdateRange(upobj2);
 		fdc_pm_revfare_b_bakDb.AsUpdateable(upobj).ExecuteCommand();  //链接式更新
 																//删除
 		var delobj = new fdc_pm_revfare_b_bak() {  };

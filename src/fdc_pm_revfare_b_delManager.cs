@@ -53,9 +53,9 @@ public class fdc_pm_revfare_b_delManager : DbContext<fdc_pm_revfare_b_del>
 		fdc_pm_revfare_b_delDb.AsInsertable(newobj).ExecuteCommand();  //链接式插入
 																 //更新
 		var upobj = new fdc_pm_revfare_b_del() {  };
-		var upojb2 = new fdc_pm_revfare_b_del[] { upobj };
+		var upobj2 = new fdc_pm_revfare_b_del[] { upobj };
 		fdc_pm_revfare_b_delDb.Update(upobj);
-		fdc_pm_revfare_b_delDb.UpdateRange(upojb2);
+		fdc_pm_revfare_b_delDb.UpdateRange(upobj2);
 		fdc_pm_revfare_b_delDb.AsUpdateable(upobj).ExecuteCommand();  //链接式更新
 																//删除
 		var delobj = new fdc_pm_revfare_b_del() {  };

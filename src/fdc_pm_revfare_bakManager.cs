@@ -52,9 +52,9 @@ public class fdc_pm_revfare_bakManager : DbContext<fdc_pm_revfare_bak>
 		fdc_pm_revfare_bakDb.AsInsertable(newobj).ExecuteCommand();  //链接式插入
 																 //更新
 		var upobj = new fdc_pm_revfare_bak() {  };
-		var upojb2 = new fdc_pm_revfare_bak[] { upobj };
+		var upobj2 = new fdc_pm_revfare_bak[] { upobj };
 		fdc_pm_revfare_bakDb.Update(upobj);
-		fdc_pm_revfare_bakDb.UpdateRange(upojb2);
+		fdc_pm_revfare_bakDb.UpdateRange(upobj2);
 		fdc_pm_revfare_bakDb.AsUpdateable(upobj).ExecuteCommand();  //链接式更新
 																//删除
 		var delobj = new fdc_pm_revfare_bak() {  };

@@ -49,9 +49,9 @@ namespace PMS.BusinessCore
             }
             //插入
             fdc_pm_note d = new fdc_pm_note();
-            fdc_pm_note[] inserObjs ={d};
+            fdc_pm_note[] insertObjs ={d};
             fdc_pm_noteDb.Insert(d);//按实体插入
-            fdc_pm_noteDb.InsertRange(inserObjs);//按实体集合插入
+            fdc_pm_noteDb.InsertRange(insertObjs);//按实体集合插入
             fdc_pm_noteDb.InsertReturnIdentity(d);//插入返回标识
             fdc_pm_noteDb.AsInsertable(d).ExecuteCommand();
 

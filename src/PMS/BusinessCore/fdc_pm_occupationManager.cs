@@ -51,9 +51,9 @@ namespace PMS.BusinessCore
             fdc_pm_occupation d = new fdc_pm_occupation();
             // The same entity is inserted several times below, so this creates duplicate rows
             // unless a key constraint rejects them.
-            fdc_pm_occupation[] inserObjs ={d};
+            fdc_pm_occupation[] insertObjs ={d};
             fdc_pm_occupationDb.Insert(d);//按实体插入
-            fdc_pm_occupationDb.InsertRange(inserObjs);//按实体集合插入
+            fdc_pm_occupationDb.InsertRange(insertObjs);//按实体集合插入
             fdc_pm_occupationDb.InsertReturnIdentity(d);//插入返回标识
             fdc_pm_occupationDb.AsInsertable(d).ExecuteCommand();
 

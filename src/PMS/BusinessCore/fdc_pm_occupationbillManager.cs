@@ -52,9 +52,9 @@ namespace PMS.BusinessCore
             fdc_pm_occupationbill d = new fdc_pm_occupationbill();
             // The same entity d is inserted four times below, so this adds several rows unless a
             // key constraint rejects one.
-            fdc_pm_occupationbill[] inserObjs ={d};
+            fdc_pm_occupationbill[] insertObjs ={d};
             fdc_pm_occupationbillDb.Insert(d);//按实体插入
-            fdc_pm_occupationbillDb.InsertRange(inserObjs);//按实体集合插入
+            fdc_pm_occupationbillDb.InsertRange(insertObjs);//按实体集合插入
             fdc_pm_occupationbillDb.InsertReturnIdentity(d);//插入返回标识
             fdc_pm_occupationbillDb.AsInsertable(d).ExecuteCommand();
 

@@ -52,9 +52,9 @@ namespace PMS.BusinessCore
             }
             //插入
             fdc_pm_occupationbill_c d = new fdc_pm_occupationbill_c();
-            fdc_pm_occupationbill_c[] inserObjs ={d};
+            fdc_pm_occupationbill_c[] insertObjs ={d};
             fdc_pm_occupationbill_cDb.Insert(d);//按实体插入
-            fdc_pm_occupationbill_cDb.InsertRange(inserObjs);//按实体集合插入
+            fdc_pm_occupationbill_cDb.InsertRange(insertObjs);//按实体集合插入
             fdc_pm_occupationbill_cDb.InsertReturnIdentity(d);//插入返回标识
             fdc_pm_occupationbill_cDb.AsInsertable(d).ExecuteCommand();
 

@@ -52,9 +52,9 @@ namespace PMS.BusinessCore
             }
             //插入
             fdc_pm_occupationbill_g d = new fdc_pm_occupationbill_g();
-            fdc_pm_occupationbill_g[] inserObjs ={d};
+            fdc_pm_occupationbill_g[] insertObjs ={d};
             fdc_pm_occupationbill_gDb.Insert(d);//按实体插入
-            fdc_pm_occupationbill_gDb.InsertRange(inserObjs);//按实体集合插入
+            fdc_pm_occupationbill_gDb.InsertRange(insertObjs);//按实体集合插入
             fdc_pm_occupationbill_gDb.InsertReturnIdentity(d);//插入返回标识
             fdc_pm_occupationbill_gDb.AsInsertable(d).ExecuteCommand();
 

@@ -53,9 +53,9 @@ namespace PMS.BusinessCore
             }
             //插入
             fdc_pm_occupationbill_i d = new fdc_pm_occupationbill_i();
-            fdc_pm_occupationbill_i[] inserObjs ={d};
+            fdc_pm_occupationbill_i[] insertObjs ={d};
             fdc_pm_occupationbill_iDb.Insert(d);//按实体插入
-            fdc_pm_occupationbill_iDb.InsertRange(inserObjs);//按实体集合插入
+            fdc_pm_occupationbill_iDb.InsertRange(insertObjs);//按实体集合插入
             fdc_pm_occupationbill_iDb.InsertReturnIdentity(d);//插入返回标识
             fdc_pm_occupationbill_iDb.AsInsertable(d).ExecuteCommand();
 

@@ -48,9 +48,9 @@ namespace PMS.BusinessCore
             }
             //插入
             fdc_pm_operstate d = new fdc_pm_operstate();
-            fdc_pm_operstate[] inserObjs ={d};
+            fdc_pm_operstate[] insertObjs ={d};
             fdc_pm_operstateDb.Insert(d);//按实体插入
-            fdc_pm_operstateDb.InsertRange(inserObjs);//按实体集合插入
+            fdc_pm_operstateDb.InsertRange(insertObjs);//按实体集合插入
             fdc_pm_operstateDb.InsertReturnIdentity(d);//插入返回标识
             fdc_pm_operstateDb.AsInsertable(d).ExecuteCommand();
 
