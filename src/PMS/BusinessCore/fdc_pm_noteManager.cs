@@ -28,11 +28,11 @@ namespace PMS.BusinessCore
             Console.Write(page.PageCount);//总页尾
             fdc_pm_noteDb.GetPageList(it => true, page, it=>SqlFunc.GetRandom() ,OrderByType.Asc);//分页排序
             Console.Write(page.PageCount);//总页尾
-            // Orders by the first declared property. Reflection does not promise a fixed order of
+            // Filters on the first declared property. Reflection does not promise a fixed order of
             // properties, so this may not be the key column.
-            var order = typeof(fdc_pm_note).GetProperties()[0];//排序参数
+            var field = typeof(fdc_pm_note).GetProperties()[0];//条件字段
             List<IConditionalModel> pageWhere = new List<IConditionalModel>();//分页条件
-            pageWhere.Add(new ConditionalModel() { FieldName=order.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
+            pageWhere.Add(new ConditionalModel() { FieldName=field.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
             var list3 = fdc_pm_noteDb.GetPageList(pageWhere, page, it => SqlFunc.GetRandom(), OrderByType.Asc);//多条件分页使用
             //事物
             fdc_pm_noteDb.AsQueryable().Where(x => true).ToList();

@@ -30,9 +30,9 @@ namespace PMS.BusinessCore
             Console.Write(page.PageCount);//总页尾
             // Uses the first property reflection returns. That order is not guaranteed, so the
             // filter field can vary.
-            var order = typeof(fdc_pm_occupation).GetProperties()[0];//排序参数
+            var field = typeof(fdc_pm_occupation).GetProperties()[0];//条件字段
             List<IConditionalModel> pageWhere = new List<IConditionalModel>();//分页条件
-            pageWhere.Add(new ConditionalModel() { FieldName=order.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
+            pageWhere.Add(new ConditionalModel() { FieldName=field.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
             var list3 = fdc_pm_occupationDb.GetPageList(pageWhere, page, it => SqlFunc.GetRandom(), OrderByType.Asc);//多条件分页使用
             //事物
             fdc_pm_occupationDb.AsQueryable().Where(x => true).ToList();

@@ -32,9 +32,9 @@ namespace PMS.BusinessCore
             Console.Write(page.PageCount);//总页尾
             // Takes whichever property reflection lists first. That order is not guaranteed, so
             // the field used as the filter below may vary.
-            var order = typeof(fdc_pm_occupationbill).GetProperties()[0];//排序参数
+            var field = typeof(fdc_pm_occupationbill).GetProperties()[0];//条件字段
             List<IConditionalModel> pageWhere = new List<IConditionalModel>();//分页条件
-            pageWhere.Add(new ConditionalModel() { FieldName=order.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
+            pageWhere.Add(new ConditionalModel() { FieldName=field.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
             var list3 = fdc_pm_occupationbillDb.GetPageList(pageWhere, page, it => SqlFunc.GetRandom(), OrderByType.Asc);//多条件分页使用
             //事物
             fdc_pm_occupationbillDb.AsQueryable().Where(x => true).ToList();

@@ -32,11 +32,11 @@ namespace PMS.BusinessCore
             Console.Write(page.PageCount);//总页尾
             // The first property from reflection is not in a guaranteed order, so the filter
             // column chosen here can change.
-            var order = typeof(fdc_pm_occupationbill_c).GetProperties()[0];//排序参数
+            var field = typeof(fdc_pm_occupationbill_c).GetProperties()[0];//条件字段
             List<IConditionalModel> pageWhere = new List<IConditionalModel>();//分页条件
             // The condition compares that column with the text "1", so it needs a column whose
             // values can be compared with that string.
-            pageWhere.Add(new ConditionalModel() { FieldName=order.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
+            pageWhere.Add(new ConditionalModel() { FieldName=field.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
             var list3 = fdc_pm_occupationbill_cDb.GetPageList(pageWhere, page, it => SqlFunc.GetRandom(), OrderByType.Asc);//多条件分页使用
             //事物
             fdc_pm_occupationbill_cDb.AsQueryable().Where(x => true).ToList();

@@ -31,11 +31,11 @@ namespace PMS.BusinessCore
             Console.Write(page.PageCount);//总页尾
             // Reflection does not return properties in a fixed order, so the column used for the
             // filter is not guaranteed to be the same each time.
-            var order = typeof(fdc_pm_occupationbill_g).GetProperties()[0];//排序参数
+            var field = typeof(fdc_pm_occupationbill_g).GetProperties()[0];//条件字段
             List<IConditionalModel> pageWhere = new List<IConditionalModel>();//分页条件
             // An equality filter against the string "1", so the chosen column must accept that
             // comparison.
-            pageWhere.Add(new ConditionalModel() { FieldName=order.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
+            pageWhere.Add(new ConditionalModel() { FieldName=field.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
             var list3 = fdc_pm_occupationbill_gDb.GetPageList(pageWhere, page, it => SqlFunc.GetRandom(), OrderByType.Asc);//多条件分页使用
             //事物
             fdc_pm_occupationbill_gDb.AsQueryable().Where(x => true).ToList();

@@ -32,11 +32,11 @@ namespace PMS.BusinessCore
             Console.Write(page.PageCount);//总页尾
             // The property order from reflection is not guaranteed, so the filter field chosen
             // here may differ between runs.
-            var order = typeof(fdc_pm_occupationbill_i).GetProperties()[0];//排序参数
+            var field = typeof(fdc_pm_occupationbill_i).GetProperties()[0];//条件字段
             List<IConditionalModel> pageWhere = new List<IConditionalModel>();//分页条件
             // The filter compares that field with the text "1", so the field must be comparable
             // with that string.
-            pageWhere.Add(new ConditionalModel() { FieldName=order.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
+            pageWhere.Add(new ConditionalModel() { FieldName=field.Name, ConditionalType = SqlSugar.ConditionalType.Equal, FieldValue="1"  });
             var list3 = fdc_pm_occupationbill_iDb.GetPageList(pageWhere, page, it => SqlFunc.GetRandom(), OrderByType.Asc);//多条件分页使用
             //事物
             fdc_pm_occupationbill_iDb.AsQueryable().Where(x => true).ToList();
