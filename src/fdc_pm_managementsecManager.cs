@@ -49,12 +49,12 @@ public class fdc_pm_managementsecManager : DbContext<fdc_pm_managementsec>
         var list = fdc_pm_managementsecDb.AsQueryable().Where(x=>true).ToList();
 
         //自定义操作
-        var dbCore = Db.Ado.UseTran(() =>
+        var tranResult = Db.Ado.UseTran(() =>
         {
         });
 
         // 可以获取是否成功
-        var success = dbCore.IsSuccess;
+        var success = tranResult.IsSuccess;
 
         //插入数据
         var model = new fdc_pm_managementsec();

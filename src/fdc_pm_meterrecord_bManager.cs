@@ -47,12 +47,12 @@ public class fdc_pm_meterrecord_bManager : DbContext<fdc_pm_meterrecord_b>
         var list = fdc_pm_meterrecord_bDb.AsQueryable().Where(x=>true).ToList();
 
         //自定义操作
-        var dbCore = Db.Ado.UseTran(() =>
+        var tranResult = Db.Ado.UseTran(() =>
         {
         });
 
         // 可以获取是否成功
-        var success = dbCore.IsSuccess;
+        var success = tranResult.IsSuccess;
 
         //插入数据
         var model = new fdc_pm_meterrecord_b();

@@ -46,12 +46,12 @@ public class fdc_pm_modelManager : DbContext<fdc_pm_model>
         var list = fdc_pm_modelDb.AsQueryable().Where(x=>true).ToList();
 
         //自定义操作
-        var dbCore = Db.Ado.UseTran(() =>
+        var tranResult = Db.Ado.UseTran(() =>
         {
         });
 
         // 可以获取是否成功
-        var success = dbCore.IsSuccess;
+        var success = tranResult.IsSuccess;
 
         //插入数据
         var model = new fdc_pm_model();

@@ -53,7 +53,7 @@ namespace Sugar.Enties
         // grow by four.
         var insertSingle = this.SetletypeManagementDb.Insert(insertModel);
         var insertBatch = this.SetletypeManagementDb.InsertRange(insertModels);
-        var insertBatchReturnId = this.SetletypeManagementDb.InsertReturnIdentity(insertModel);
+        var insertReturnId = this.SetletypeManagementDb.InsertReturnIdentity(insertModel);
         this.SetletypeManagementDb.AsInsertable(insertModel).ExecuteCommand();
         
         var updateModel = new SetletypeManagement();

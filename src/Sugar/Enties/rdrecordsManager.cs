@@ -53,7 +53,7 @@ namespace Sugar.Enties
         // rows are added.
         var insertSingle = this.rdrecordsDb.Insert(insertModel);
         var insertBatch = this.rdrecordsDb.InsertRange(insertModels);
-        var insertBatchReturnId = this.rdrecordsDb.InsertReturnIdentity(insertModel);
+        var insertReturnId = this.rdrecordsDb.InsertReturnIdentity(insertModel);
         this.rdrecordsDb.AsInsertable(insertModel).ExecuteCommand();
         
         var updateModel = new rdrecords();

@@ -52,7 +52,7 @@ namespace Sugar.Enties
         // One model instance goes through four insert paths, each adding its own row.
         var insertSingle = this.rolesInfuncsDb.Insert(insertModel);
         var insertBatch = this.rolesInfuncsDb.InsertRange(insertModels);
-        var insertBatchReturnId = this.rolesInfuncsDb.InsertReturnIdentity(insertModel);
+        var insertReturnId = this.rolesInfuncsDb.InsertReturnIdentity(insertModel);
         this.rolesInfuncsDb.AsInsertable(insertModel).ExecuteCommand();
         
         var updateModel = new rolesInfuncs();

@@ -52,7 +52,7 @@ namespace Sugar.Enties
         // The one blank instance is inserted by four different calls, adding a row each time.
         var insertSingle = this.settletypeDb.Insert(insertModel);
         var insertBatch = this.settletypeDb.InsertRange(insertModels);
-        var insertBatchReturnId = this.settletypeDb.InsertReturnIdentity(insertModel);
+        var insertReturnId = this.settletypeDb.InsertReturnIdentity(insertModel);
         this.settletypeDb.AsInsertable(insertModel).ExecuteCommand();
         
         var updateModel = new settletype();

@@ -52,7 +52,7 @@ namespace Sugar.Enties
         // Four inserts of the same default model, each producing a separate row.
         var insertSingle = this.updatemsgDb.Insert(insertModel);
         var insertBatch = this.updatemsgDb.InsertRange(insertModels);
-        var insertBatchReturnId = this.updatemsgDb.InsertReturnIdentity(insertModel);
+        var insertReturnId = this.updatemsgDb.InsertReturnIdentity(insertModel);
         this.updatemsgDb.AsInsertable(insertModel).ExecuteCommand();
         
         var updateModel = new updatemsg();

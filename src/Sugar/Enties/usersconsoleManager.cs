@@ -53,7 +53,7 @@ namespace Sugar.Enties
         // four new rows.
         var insertSingle = this.usersconsoleDb.Insert(insertModel);
         var insertBatch = this.usersconsoleDb.InsertRange(insertModels);
-        var insertBatchReturnId = this.usersconsoleDb.InsertReturnIdentity(insertModel);
+        var insertReturnId = this.usersconsoleDb.InsertReturnIdentity(insertModel);
         this.usersconsoleDb.AsInsertable(insertModel).ExecuteCommand();
         
         var updateModel = new usersconsole();

@@ -52,7 +52,7 @@ namespace Sugar.Enties
         // Four insert paths each add a row built from the same default model.
         var insertSingle = this.usersindeptsDb.Insert(insertModel);
         var insertBatch = this.usersindeptsDb.InsertRange(insertModels);
-        var insertBatchReturnId = this.usersindeptsDb.InsertReturnIdentity(insertModel);
+        var insertReturnId = this.usersindeptsDb.InsertReturnIdentity(insertModel);
         this.usersindeptsDb.AsInsertable(insertModel).ExecuteCommand();
         
         var updateModel = new usersindepts();

@@ -52,7 +52,7 @@ namespace Sugar.Enties
         // The single blank model is stored once per insert call, up to four rows in total.
         var insertSingle = this.usersinfuncsDb.Insert(insertModel);
         var insertBatch = this.usersinfuncsDb.InsertRange(insertModels);
-        var insertBatchReturnId = this.usersinfuncsDb.InsertReturnIdentity(insertModel);
+        var insertReturnId = this.usersinfuncsDb.InsertReturnIdentity(insertModel);
         this.usersinfuncsDb.AsInsertable(insertModel).ExecuteCommand();
         
         var updateModel = new usersinfuncs();
