@@ -48,30 +48,30 @@ public class fdc_pm_deviceManager : DbContext<fdc_pm_device>
 
         //演示插入
          
-        var listInsert = new fdc_pm_device ();
-        var listInsertArray = new fdc_pm_device []{ listInsert };
-        fdc_pm_deviceDb.Insert(listInsert);
-        fdc_pm_deviceDb.InsertRange(listInsertArray);
+        var insertModel = new fdc_pm_device ();
+        var insertArray = new fdc_pm_device []{ insertModel };
+        fdc_pm_deviceDb.Insert(insertModel);
+        fdc_pm_deviceDb.InsertRange(insertArray);
         // This is the third insert of the same entity. It returns the generated identity.
-        fdc_pm_deviceDb.InsertReturnIdentity(listInsert);
-        fdc_pm_deviceDb.AsInsertable(listInsert).ExecuteCommand();
+        fdc_pm_deviceDb.InsertReturnIdentity(insertModel);
+        fdc_pm_deviceDb.AsInsertable(insertModel).ExecuteCommand();
          
 
         //演示修改
          
-        var listUpdate = new fdc_pm_device ();
-        var listUpdateArray = new fdc_pm_device []{ listUpdate };
+        var updateModel = new fdc_pm_device ();
+        var updateArray = new fdc_pm_device []{ updateModel };
         // Update is keyed on the primary key value, including its default when unset.
-        fdc_pm_deviceDb.Update(listUpdate);
-        fdc_pm_deviceDb.UpdateRange(listUpdateArray);
-        fdc_pm_deviceDb.AsUpdateable(listUpdate).ExecuteCommand();
+        fdc_pm_deviceDb.Update(updateModel);
+        fdc_pm_deviceDb.UpdateRange(updateArray);
+        fdc_pm_deviceDb.AsUpdateable(updateModel).ExecuteCommand();
         
          
 
         //演示删除
          
-        var listDelete = new fdc_pm_device();
-        fdc_pm_deviceDb.Delete(listDelete);
+        var deleteModel = new fdc_pm_device();
+        fdc_pm_deviceDb.Delete(deleteModel);
         fdc_pm_deviceDb.DeleteById(1);
         fdc_pm_deviceDb.DeleteById(new int[] { 1,2});
         // A false predicate matches no rows, so this removes nothing.

@@ -51,31 +51,31 @@ public class fdc_pm_devicemainManager : DbContext<fdc_pm_devicemain>
 
         //演示插入
          
-        var listInsert = new fdc_pm_devicemain ();
-        var listInsertArray = new fdc_pm_devicemain []{ listInsert };
-        fdc_pm_devicemainDb.Insert(listInsert);
-        fdc_pm_devicemainDb.InsertRange(listInsertArray);
+        var insertModel = new fdc_pm_devicemain ();
+        var insertArray = new fdc_pm_devicemain []{ insertModel };
+        fdc_pm_devicemainDb.Insert(insertModel);
+        fdc_pm_devicemainDb.InsertRange(insertArray);
         // This is a third insert of the same object, and it returns the new identity value.
-        fdc_pm_devicemainDb.InsertReturnIdentity(listInsert);
-        fdc_pm_devicemainDb.AsInsertable(listInsert).ExecuteCommand();
+        fdc_pm_devicemainDb.InsertReturnIdentity(insertModel);
+        fdc_pm_devicemainDb.AsInsertable(insertModel).ExecuteCommand();
          
 
         //演示修改
          
-        var listUpdate = new fdc_pm_devicemain ();
-        var listUpdateArray = new fdc_pm_devicemain []{ listUpdate };
+        var updateModel = new fdc_pm_devicemain ();
+        var updateArray = new fdc_pm_devicemain []{ updateModel };
         // Update matches rows by primary key, so an entity with no key set matches by its default
         // key value.
-        fdc_pm_devicemainDb.Update(listUpdate);
-        fdc_pm_devicemainDb.UpdateRange(listUpdateArray);
-        fdc_pm_devicemainDb.AsUpdateable(listUpdate).ExecuteCommand();
+        fdc_pm_devicemainDb.Update(updateModel);
+        fdc_pm_devicemainDb.UpdateRange(updateArray);
+        fdc_pm_devicemainDb.AsUpdateable(updateModel).ExecuteCommand();
         
          
 
         //演示删除
          
-        var listDelete = new fdc_pm_devicemain();
-        fdc_pm_devicemainDb.Delete(listDelete);
+        var deleteModel = new fdc_pm_devicemain();
+        fdc_pm_devicemainDb.Delete(deleteModel);
         fdc_pm_devicemainDb.DeleteById(1);
         fdc_pm_devicemainDb.DeleteById(new int[] { 1,2});
         // A predicate that is always false deletes no rows. Only the key-based deletes above

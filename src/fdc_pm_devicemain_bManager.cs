@@ -50,31 +50,31 @@ public class fdc_pm_devicemain_bManager : DbContext<fdc_pm_devicemain_b>
 
         //演示插入
          
-        var listInsert = new fdc_pm_devicemain_b ();
-        var listInsertArray = new fdc_pm_devicemain_b []{ listInsert };
-        fdc_pm_devicemain_bDb.Insert(listInsert);
-        fdc_pm_devicemain_bDb.InsertRange(listInsertArray);
+        var insertModel = new fdc_pm_devicemain_b ();
+        var insertArray = new fdc_pm_devicemain_b []{ insertModel };
+        fdc_pm_devicemain_bDb.Insert(insertModel);
+        fdc_pm_devicemain_bDb.InsertRange(insertArray);
         // This is the third insert of the same entity. It returns the database-assigned identity.
-        fdc_pm_devicemain_bDb.InsertReturnIdentity(listInsert);
-        fdc_pm_devicemain_bDb.AsInsertable(listInsert).ExecuteCommand();
+        fdc_pm_devicemain_bDb.InsertReturnIdentity(insertModel);
+        fdc_pm_devicemain_bDb.AsInsertable(insertModel).ExecuteCommand();
          
 
         //演示修改
          
-        var listUpdate = new fdc_pm_devicemain_b ();
-        var listUpdateArray = new fdc_pm_devicemain_b []{ listUpdate };
+        var updateModel = new fdc_pm_devicemain_b ();
+        var updateArray = new fdc_pm_devicemain_b []{ updateModel };
         // The row is found by primary key, so a default key value selects whichever row has that
         // key.
-        fdc_pm_devicemain_bDb.Update(listUpdate);
-        fdc_pm_devicemain_bDb.UpdateRange(listUpdateArray);
-        fdc_pm_devicemain_bDb.AsUpdateable(listUpdate).ExecuteCommand();
+        fdc_pm_devicemain_bDb.Update(updateModel);
+        fdc_pm_devicemain_bDb.UpdateRange(updateArray);
+        fdc_pm_devicemain_bDb.AsUpdateable(updateModel).ExecuteCommand();
         
          
 
         //演示删除
          
-        var listDelete = new fdc_pm_devicemain_b();
-        fdc_pm_devicemain_bDb.Delete(listDelete);
+        var deleteModel = new fdc_pm_devicemain_b();
+        fdc_pm_devicemain_bDb.Delete(deleteModel);
         fdc_pm_devicemain_bDb.DeleteById(1);
         // Both ids are used as primary keys in one delete. Absent ids affect zero rows.
         fdc_pm_devicemain_bDb.DeleteById(new int[] { 1,2});

@@ -51,32 +51,32 @@ public class fdc_pm_devicemainplanemManager : DbContext<fdc_pm_devicemainplanem>
 
         //演示插入
          
-        var listInsert = new fdc_pm_devicemainplanem ();
-        var listInsertArray = new fdc_pm_devicemainplanem []{ listInsert };
-        fdc_pm_devicemainplanemDb.Insert(listInsert);
-        fdc_pm_devicemainplanemDb.InsertRange(listInsertArray);
+        var insertModel = new fdc_pm_devicemainplanem ();
+        var insertArray = new fdc_pm_devicemainplanem []{ insertModel };
+        fdc_pm_devicemainplanemDb.Insert(insertModel);
+        fdc_pm_devicemainplanemDb.InsertRange(insertArray);
         // This inserts the same entity a third time. The returned value is the identity the
         // database assigned.
-        fdc_pm_devicemainplanemDb.InsertReturnIdentity(listInsert);
-        fdc_pm_devicemainplanemDb.AsInsertable(listInsert).ExecuteCommand();
+        fdc_pm_devicemainplanemDb.InsertReturnIdentity(insertModel);
+        fdc_pm_devicemainplanemDb.AsInsertable(insertModel).ExecuteCommand();
          
 
         //演示修改
          
-        var listUpdate = new fdc_pm_devicemainplanem ();
-        var listUpdateArray = new fdc_pm_devicemainplanem []{ listUpdate };
+        var updateModel = new fdc_pm_devicemainplanem ();
+        var updateArray = new fdc_pm_devicemainplanem []{ updateModel };
         // Rows are chosen by the entity's primary key, so an unset key targets the row whose key
         // has the default value.
-        fdc_pm_devicemainplanemDb.Update(listUpdate);
-        fdc_pm_devicemainplanemDb.UpdateRange(listUpdateArray);
-        fdc_pm_devicemainplanemDb.AsUpdateable(listUpdate).ExecuteCommand();
+        fdc_pm_devicemainplanemDb.Update(updateModel);
+        fdc_pm_devicemainplanemDb.UpdateRange(updateArray);
+        fdc_pm_devicemainplanemDb.AsUpdateable(updateModel).ExecuteCommand();
         
          
 
         //演示删除
          
-        var listDelete = new fdc_pm_devicemainplanem();
-        fdc_pm_devicemainplanemDb.Delete(listDelete);
+        var deleteModel = new fdc_pm_devicemainplanem();
+        fdc_pm_devicemainplanemDb.Delete(deleteModel);
         fdc_pm_devicemainplanemDb.DeleteById(1);
         // Each id in the array is matched as a primary key. Ids 1 and 2 both go in one delete.
         fdc_pm_devicemainplanemDb.DeleteById(new int[] { 1,2});

@@ -51,32 +51,32 @@ public class fdc_pm_devicemainplanem_bManager : DbContext<fdc_pm_devicemainplane
 
         //演示插入
          
-        var listInsert = new fdc_pm_devicemainplanem_b ();
-        var listInsertArray = new fdc_pm_devicemainplanem_b []{ listInsert };
-        fdc_pm_devicemainplanem_bDb.Insert(listInsert);
-        fdc_pm_devicemainplanem_bDb.InsertRange(listInsertArray);
+        var insertModel = new fdc_pm_devicemainplanem_b ();
+        var insertArray = new fdc_pm_devicemainplanem_b []{ insertModel };
+        fdc_pm_devicemainplanem_bDb.Insert(insertModel);
+        fdc_pm_devicemainplanem_bDb.InsertRange(insertArray);
         // This is the third insert of the same instance, and it returns the database-generated
         // identity.
-        fdc_pm_devicemainplanem_bDb.InsertReturnIdentity(listInsert);
-        fdc_pm_devicemainplanem_bDb.AsInsertable(listInsert).ExecuteCommand();
+        fdc_pm_devicemainplanem_bDb.InsertReturnIdentity(insertModel);
+        fdc_pm_devicemainplanem_bDb.AsInsertable(insertModel).ExecuteCommand();
          
 
         //演示修改
          
-        var listUpdate = new fdc_pm_devicemainplanem_b ();
-        var listUpdateArray = new fdc_pm_devicemainplanem_b []{ listUpdate };
+        var updateModel = new fdc_pm_devicemainplanem_b ();
+        var updateArray = new fdc_pm_devicemainplanem_b []{ updateModel };
         // The WHERE clause comes from the primary key, so a new entity's default key picks the row
         // it matches.
-        fdc_pm_devicemainplanem_bDb.Update(listUpdate);
-        fdc_pm_devicemainplanem_bDb.UpdateRange(listUpdateArray);
-        fdc_pm_devicemainplanem_bDb.AsUpdateable(listUpdate).ExecuteCommand();
+        fdc_pm_devicemainplanem_bDb.Update(updateModel);
+        fdc_pm_devicemainplanem_bDb.UpdateRange(updateArray);
+        fdc_pm_devicemainplanem_bDb.AsUpdateable(updateModel).ExecuteCommand();
         
          
 
         //演示删除
          
-        var listDelete = new fdc_pm_devicemainplanem_b();
-        fdc_pm_devicemainplanem_bDb.Delete(listDelete);
+        var deleteModel = new fdc_pm_devicemainplanem_b();
+        fdc_pm_devicemainplanem_bDb.Delete(deleteModel);
         fdc_pm_devicemainplanem_bDb.DeleteById(1);
         // Both ids are treated as primary-key values. Deleting ids that are absent affects zero
         // rows without an error.

@@ -51,32 +51,32 @@ public class fdc_pm_devicemainplaneyManager : DbContext<fdc_pm_devicemainplaney>
 
         //演示插入
          
-        var listInsert = new fdc_pm_devicemainplaney ();
-        var listInsertArray = new fdc_pm_devicemainplaney []{ listInsert };
-        fdc_pm_devicemainplaneyDb.Insert(listInsert);
-        fdc_pm_devicemainplaneyDb.InsertRange(listInsertArray);
+        var insertModel = new fdc_pm_devicemainplaney ();
+        var insertArray = new fdc_pm_devicemainplaney []{ insertModel };
+        fdc_pm_devicemainplaneyDb.Insert(insertModel);
+        fdc_pm_devicemainplaneyDb.InsertRange(insertArray);
         // This is the third insert of the same entity. The call returns the identity value the
         // database generated.
-        fdc_pm_devicemainplaneyDb.InsertReturnIdentity(listInsert);
-        fdc_pm_devicemainplaneyDb.AsInsertable(listInsert).ExecuteCommand();
+        fdc_pm_devicemainplaneyDb.InsertReturnIdentity(insertModel);
+        fdc_pm_devicemainplaneyDb.AsInsertable(insertModel).ExecuteCommand();
          
 
         //演示修改
          
-        var listUpdate = new fdc_pm_devicemainplaney ();
-        var listUpdateArray = new fdc_pm_devicemainplaney []{ listUpdate };
+        var updateModel = new fdc_pm_devicemainplaney ();
+        var updateArray = new fdc_pm_devicemainplaney []{ updateModel };
         // Update targets rows by primary key, so with an unset key it matches the row holding the
         // default key value.
-        fdc_pm_devicemainplaneyDb.Update(listUpdate);
-        fdc_pm_devicemainplaneyDb.UpdateRange(listUpdateArray);
-        fdc_pm_devicemainplaneyDb.AsUpdateable(listUpdate).ExecuteCommand();
+        fdc_pm_devicemainplaneyDb.Update(updateModel);
+        fdc_pm_devicemainplaneyDb.UpdateRange(updateArray);
+        fdc_pm_devicemainplaneyDb.AsUpdateable(updateModel).ExecuteCommand();
         
          
 
         //演示删除
          
-        var listDelete = new fdc_pm_devicemainplaney();
-        fdc_pm_devicemainplaneyDb.Delete(listDelete);
+        var deleteModel = new fdc_pm_devicemainplaney();
+        fdc_pm_devicemainplaneyDb.Delete(deleteModel);
         fdc_pm_devicemainplaneyDb.DeleteById(1);
         // Each array element is a primary-key value, so rows 1 and 2 are removed in one command.
         fdc_pm_devicemainplaneyDb.DeleteById(new int[] { 1,2});

@@ -51,32 +51,32 @@ public class fdc_pm_devicemainplaney_bManager : DbContext<fdc_pm_devicemainplane
 
         //演示插入
          
-        var listInsert = new fdc_pm_devicemainplaney_b ();
-        var listInsertArray = new fdc_pm_devicemainplaney_b []{ listInsert };
-        fdc_pm_devicemainplaney_bDb.Insert(listInsert);
-        fdc_pm_devicemainplaney_bDb.InsertRange(listInsertArray);
+        var insertModel = new fdc_pm_devicemainplaney_b ();
+        var insertArray = new fdc_pm_devicemainplaney_b []{ insertModel };
+        fdc_pm_devicemainplaney_bDb.Insert(insertModel);
+        fdc_pm_devicemainplaney_bDb.InsertRange(insertArray);
         // This is the third insert of the same object. The result is the new identity assigned by
         // the database.
-        fdc_pm_devicemainplaney_bDb.InsertReturnIdentity(listInsert);
-        fdc_pm_devicemainplaney_bDb.AsInsertable(listInsert).ExecuteCommand();
+        fdc_pm_devicemainplaney_bDb.InsertReturnIdentity(insertModel);
+        fdc_pm_devicemainplaney_bDb.AsInsertable(insertModel).ExecuteCommand();
          
 
         //演示修改
          
-        var listUpdate = new fdc_pm_devicemainplaney_b ();
-        var listUpdateArray = new fdc_pm_devicemainplaney_b []{ listUpdate };
+        var updateModel = new fdc_pm_devicemainplaney_b ();
+        var updateArray = new fdc_pm_devicemainplaney_b []{ updateModel };
         // Matching is by primary key, so an entity whose key is left at default updates the row
         // with that key.
-        fdc_pm_devicemainplaney_bDb.Update(listUpdate);
-        fdc_pm_devicemainplaney_bDb.UpdateRange(listUpdateArray);
-        fdc_pm_devicemainplaney_bDb.AsUpdateable(listUpdate).ExecuteCommand();
+        fdc_pm_devicemainplaney_bDb.Update(updateModel);
+        fdc_pm_devicemainplaney_bDb.UpdateRange(updateArray);
+        fdc_pm_devicemainplaney_bDb.AsUpdateable(updateModel).ExecuteCommand();
         
          
 
         //演示删除
          
-        var listDelete = new fdc_pm_devicemainplaney_b();
-        fdc_pm_devicemainplaney_bDb.Delete(listDelete);
+        var deleteModel = new fdc_pm_devicemainplaney_b();
+        fdc_pm_devicemainplaney_bDb.Delete(deleteModel);
         fdc_pm_devicemainplaney_bDb.DeleteById(1);
         // The array values are primary keys, and both are deleted in a single statement. Missing
         // ids remove nothing.
